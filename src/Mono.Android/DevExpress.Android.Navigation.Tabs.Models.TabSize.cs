@@ -44,7 +44,7 @@ namespace DevExpress.Android.Navigation.Tabs.Models
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.devexpress.navigation.tabs.models']/class[@name='TabSize']/constructor[@name='TabSize' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public TabSize () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe TabSize () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -90,4 +90,12 @@ namespace DevExpress.Android.Navigation.Pagercontrol {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/pagercontrol/IPagePositionProvider", typeof (IPagePositionProviderInvoker));
 	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.devexpress.navigation.pagercontrol']/interface[@name='IPagePositionProvider']"
+	[Register ("com/devexpress/navigation/pagercontrol/IPagePositionProvider", "", "DevExpress.Android.Navigation.Pagercontrol.IPagePositionProviderInvoker")]
+	public partial interface IPagePositionProvider : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.devexpress.navigation.pagercontrol']/interface[@name='IPagePositionProvider']/method[@name='getNewPosition' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("getNewPosition", "(I)I", "GetGetNewPosition_IHandler:DevExpress.Android.Navigation.Pagercontrol.IPagePositionProviderInvoker, DevExpress.Android.Navigation")]
+		int GetNewPosition (int p0);
+	}
 }

@@ -46,7 +46,7 @@ namespace DevExpress.Android.Navigation.Tabs.Models
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.devexpress.navigation.tabs.models']/class[@name='HeaderSingleItemAppearance']/constructor[@name='HeaderSingleItemAppearance' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public HeaderSingleItemAppearance () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe HeaderSingleItemAppearance () : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;

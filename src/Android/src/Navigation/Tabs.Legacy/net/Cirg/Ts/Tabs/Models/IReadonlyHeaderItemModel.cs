@@ -320,4 +320,46 @@ namespace DevExpress.Android.Navigation.Tabs.Models
             JNIEnv.CallVoidMethod(Handle, id_removeListener_Lcom_devexpress_navigation_tabs_models_HeaderItemModel_OnHeaderChangeListener_, __args);
         }
     }
+
+    // Metadata.xml XPath interface reference: path="/api/package[@name='com.devexpress.navigation.tabs.models']/interface[@name='IReadonlyHeaderItemModel']"
+    [Register("com/devexpress/navigation/tabs/models/IReadonlyHeaderItemModel", "", "DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker")]
+    public partial interface IReadonlyHeaderItemModel : IJavaObject, Java.Interop.IJavaPeerable
+    {
+        global::DevExpress.Android.Navigation.Common.HeaderElements ActualHeaderVisibleElements {
+            [Register("getActualHeaderVisibleElements", "()Lcom/devexpress/navigation/common/HeaderElements;", "GetGetActualHeaderVisibleElementsHandler:DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker, DevExpress.Android.Navigation")] get;
+        }
+
+        global::DevExpress.Android.Navigation.Tabs.Models.TabSize ActualHeight {
+            [Register("getActualHeight", "()Lcom/devexpress/navigation/tabs/models/TabSize;", "GetGetActualHeightHandler:DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker, DevExpress.Android.Navigation")] get;
+        }
+
+        global::DevExpress.Android.Navigation.Common.Position ActualIconPosition {
+            [Register("getActualIconPosition", "()Lcom/devexpress/navigation/common/Position;", "GetGetActualIconPositionHandler:DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker, DevExpress.Android.Navigation")] get;
+        }
+
+        global::DevExpress.Android.Navigation.Tabs.Models.TabSize ActualWidth {
+            [Register("getActualWidth", "()Lcom/devexpress/navigation/tabs/models/TabSize;", "GetGetActualWidthHandler:DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker, DevExpress.Android.Navigation")] get;
+        }
+
+        global::Android.Graphics.Drawables.Drawable Icon {
+            [Register("getIcon", "()Landroid/graphics/drawable/Drawable;", "GetGetIconHandler:DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker, DevExpress.Android.Navigation")] get;
+        }
+
+        global::Java.Lang.ICharSequence TextFormatted {
+            [Register("getText", "()Ljava/lang/CharSequence;", "GetGetTextHandler:DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker, DevExpress.Android.Navigation")] get;
+        }
+
+        global::Android.Views.View View {
+            [Register("getView", "()Landroid/view/View;", "GetGetViewHandler:DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker, DevExpress.Android.Navigation")] get;
+        }
+
+        [Register("addListener", "(Lcom/devexpress/navigation/tabs/models/HeaderItemModel$OnHeaderChangeListener;)V", "GetAddListener_Lcom_devexpress_navigation_tabs_models_HeaderItemModel_OnHeaderChangeListener_Handler:DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker, DevExpress.Android.Navigation")]
+        void AddListener(global::DevExpress.Android.Navigation.Tabs.Models.HeaderItemModel.IOnHeaderChangeListener listener);
+
+        [Register("clearListeners", "()V", "GetClearListenersHandler:DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker, DevExpress.Android.Navigation")]
+        void ClearListeners();
+
+        [Register("removeListener", "(Lcom/devexpress/navigation/tabs/models/HeaderItemModel$OnHeaderChangeListener;)V", "GetRemoveListener_Lcom_devexpress_navigation_tabs_models_HeaderItemModel_OnHeaderChangeListener_Handler:DevExpress.Android.Navigation.Tabs.Models.IReadonlyHeaderItemModelInvoker, DevExpress.Android.Navigation")]
+        void RemoveListener(global::DevExpress.Android.Navigation.Tabs.Models.HeaderItemModel.IOnHeaderChangeListener listener);
+    }
 }

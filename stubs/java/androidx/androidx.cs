@@ -1,0 +1,159 @@
+// Stand-in for the Java side of androidx.viewpager.widget (ViewPager, PagerAdapter) and androidx.customview.widget.ViewDragHelper:
+// paging and dragging as state and positions; a swipe or drag reaches them as distances and velocities, no touch events.
+using System.Collections.Generic;
+using android.content;
+using android.util;
+using android.view;
+using Jvm;
+
+namespace androidx.viewpager.widget {
+	public abstract class PagerAdapter : java.lang.Object {
+		internal ViewPager? observer;
+		public abstract int getCount ();
+		public abstract bool isViewFromObject (View view, java.lang.Object o);
+		public virtual java.lang.Object instantiateItem (ViewGroup container, int position) => throw new java.lang.IllegalArgumentException ("instantiateItem not overridden");
+		public virtual void destroyItem (ViewGroup container, int position, java.lang.Object o) { }
+		public void notifyDataSetChanged () => observer?.dataSetChanged ();
+	}
+
+	// shows the adapter's page at the current item over its whole bounds; the pages beside it are kept too
+	public class ViewPager : ViewGroup {
+		public const float MIN_FLING_VELOCITY = 400f;
+		public interface OnPageChangeListener {
+			void onPageSelected (int position);
+		}
+
+		PagerAdapter? adapter;
+		int currentItem;
+		readonly Dictionary<int, java.lang.Object> items = new Dictionary<int, java.lang.Object> ();
+		readonly List<OnPageChangeListener> listeners = new List<OnPageChangeListener> ();
+
+		public ViewPager (Context? context) : base (context) { }
+		public ViewPager (Context? context, AttributeSet? attrs) : base (context) { }
+
+		public PagerAdapter? getAdapter () => adapter;
+		public int getCurrentItem () => currentItem;
+		public void addOnPageChangeListener (OnPageChangeListener l) => listeners.Add (l);
+
+		public void setAdapter (PagerAdapter? a)
+		{
+			if (adapter != null)
+				adapter.observer = null;
+			destroyAll ();
+			adapter = a;
+			currentItem = 0;
+			if (a != null)
+				a.observer = this;
+			populate ();
+		}
+
+		int count () => adapter == null ? 0 : Vm.Call<int> (adapter, "getCount", "()I");
+
+		public void setCurrentItem (int item) => setCurrentItem (item, true);
+		public void setCurrentItem (int item, bool smoothScroll)
+		{
+			int n = count ();
+			if (n == 0)
+				return;
+			item = System.Math.Max (0, System.Math.Min (item, n - 1));
+			if (item == currentItem && items.Count > 0)
+				return;
+			currentItem = item;
+			populate ();
+			foreach (var l in listeners.ToArray ())
+				l.onPageSelected (item);
+		}
+
+		internal void dataSetChanged ()
+		{
+			destroyAll ();
+			currentItem = System.Math.Max (0, System.Math.Min (currentItem, count () - 1));
+			populate ();
+		}
+
+		void destroyAll ()
+		{
+			foreach (var kv in items)
+				Vm.Call (adapter!, "destroyItem", "(Landroid/view/ViewGroup;ILjava/lang/Object;)V", this, kv.Key, kv.Value);
+			items.Clear ();
+			removeAllViews ();
+		}
+
+		void populate ()
+		{
+			int n = count ();
+			foreach (var p in new List<int> (items.Keys))
+				if (p < currentItem - 1 || p > currentItem + 1 || p >= n) {
+					Vm.Call (adapter!, "destroyItem", "(Landroid/view/ViewGroup;ILjava/lang/Object;)V", this, p, items [p]);
+					items.Remove (p);
+				}
+			for (int p = currentItem - 1; p <= currentItem + 1; p++)
+				if (p >= 0 && p < n && !items.ContainsKey (p))
+					items [p] = Vm.Call<java.lang.Object> (adapter!, "instantiateItem", "(Landroid/view/ViewGroup;I)Ljava/lang/Object;", this, p);
+			requestLayout ();
+		}
+
+		// the page view of the current item, found through isViewFromObject
+		public View? getCurrentPage ()
+		{
+			if (!items.TryGetValue (currentItem, out var o))
+				return null;
+			for (int i = 0; i < getChildCount (); i++)
+				if (Vm.Call<bool> (adapter!, "isViewFromObject", "(Landroid/view/View;Ljava/lang/Object;)Z", getChildAt (i), o))
+					return getChildAt (i);
+			return null;
+		}
+
+		protected override void onLayout (bool changed, int l, int t, int r, int b)
+		{
+			for (int i = 0; i < getChildCount (); i++) {
+				var c = getChildAt (i);
+				int page = -1;
+				foreach (var kv in items)
+					if (Vm.Call<bool> (adapter!, "isViewFromObject", "(Landroid/view/View;Ljava/lang/Object;)Z", c, kv.Value))
+						page = kv.Key;
+				int off = (page - currentItem) * (r - l);
+				c.layout (off, 0, off + r - l, b - t);
+			}
+		}
+
+		protected virtual bool canSwipe () => true;
+
+		// a horizontal drag by dx released at velocity: a fling or more than half a page moves one page
+		public void swipe (float dx, float velocity)
+		{
+			if (!canSwipe ())
+				return;
+			float fling = System.Math.Abs (velocity) >= MIN_FLING_VELOCITY ? -velocity : -dx;
+			if (System.Math.Abs (velocity) < MIN_FLING_VELOCITY && System.Math.Abs (dx) < getWidth () / 2f)
+				return;
+			setCurrentItem (currentItem + (fling > 0 ? 1 : -1), true);
+		}
+	}
+}
+
+namespace androidx.customview.widget {
+	// moves a captured view to where a drag puts it, as the callback clamps it, and settles it on release
+	public class ViewDragHelper : java.lang.Object {
+		public abstract class Callback : java.lang.Object {
+			public virtual int clampViewPositionHorizontal (View child, int left, int dx) => 0;
+			public virtual int clampViewPositionVertical (View child, int top, int dy) => 0;
+			public virtual void onViewReleased (View releasedChild, float xvel, float yvel) { }
+		}
+
+		public Callback? callback;
+		public bool enabled = true;
+		public ViewDragHelper () { }
+
+		// a drag of `child` by (dx, dy), then its release at (xvel, yvel)
+		public void drag (View child, int dx, int dy, float xvel, float yvel)
+		{
+			if (!enabled || callback == null)
+				return;
+			int l = callback.clampViewPositionHorizontal (child, child.getLeft () + dx, dx);
+			int t = callback.clampViewPositionVertical (child, child.getTop () + dy, dy);
+			child.layout (l, t, l + child.getWidth (), t + child.getHeight ());
+			callback.onViewReleased (child, xvel, yvel);
+		}
+	}
+}
