@@ -71,7 +71,7 @@ namespace Jvm {
 		{
 			if (t.IsArray)
 				return "[" + Descriptor (t.GetElementType ()!);
-			return (t.FullName ?? t.Name).Replace ('.', '/').Replace ('+', '$');
+			return (t.FullName ?? t.Name).Replace ('.', '/').Replace ('+', '$').TrimEnd ('_');
 		}
 
 		static string Descriptor (Type t) =>
@@ -82,7 +82,9 @@ namespace Jvm {
 		{
 			if (name.StartsWith ("mono/"))
 				return null;
-			return typeof (Vm).Assembly.GetType (name.Replace ('/', '.').Replace ('$', '+'));
+			// a nested class whose name its outer class also gives a field (Kotlin's Companion) ends in '_' in C#
+			var cs = name.Replace ('/', '.').Replace ('$', '+');
+			return typeof (Vm).Assembly.GetType (cs) ?? typeof (Vm).Assembly.GetType (cs + "_");
 		}
 
 		public static string? RegisteredName (Type t)
