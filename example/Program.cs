@@ -1,5 +1,9 @@
 // Uses the binding as an app would, on the host stand-in (stubs/), and prints what it did.
+using Android.Content;
+using Android.Views;
+using DevExpress.Android.Navigation;
 using DevExpress.Android.Navigation.Common;
+using DevExpress.Android.Navigation.Tabcontrol;
 using DevExpress.Android.Navigation.Tabs.Models;
 
 var padding = new Padding ();
@@ -14,3 +18,28 @@ var mail = new HeaderItemModel ("Mail", null) { CommonSettings = settings };
 settings.ItemHeaderIconPosition = Position.Left;
 mail.SetHeaderWidth (TabSize.Fixed (120));
 Console.WriteLine ($"'{mail.Text}' header: width {mail.ActualWidth}, icon {mail.ActualIconPosition}");
+
+// a tab control fed by the app's own adapter
+var context = new Context ();
+var tabs = new TabControl (context) { Adapter = new TitlesAdapter (context, "Mail", "Calendar", "People"), HeaderPanelPosition = Position.Left };
+tabs.TabItemSelected += (s, e) => Console.WriteLine ($"tab selected: {e.OldPosition} -> {e.NewPosition} ({tabs.SelectedItem.Text})");
+tabs.Layout (0, 0, 1080, 1920);
+var headers = (ViewGroup) tabs.GetChildAt (1)!;
+headers.GetChildAt (2)!.PerformClick ();
+Console.WriteLine ($"{tabs.ItemsCount} headers in a column: " + string.Join (", ", Enumerable.Range (0, headers.ChildCount).Select (i => $"y {headers.GetChildAt (i)!.Top}..{headers.GetChildAt (i)!.Bottom}")));
+
+class TitlesAdapter : Java.Lang.Object, ITabControlAdapter
+{
+	readonly string [] titles;
+	readonly View [] pages;
+	public TitlesAdapter (Context context, params string [] titles) { this.titles = titles; pages = titles.Select (t => new View (context)).ToArray (); }
+	public Java.Lang.Object FragmentManager { get; set; }
+	public bool IsFragmentAdapter => false;
+	public int ItemsCount => titles.Length;
+	public void AddItemsSetChangedListener (ITabControlAdapter.IItemsChangedListener p0) { }
+	public void ClearItemsSetChangedListener () { }
+	public Java.Lang.Object GetFragment (int p0) => null;
+	public HeaderItemModel GetHeaderView (ViewGroup p0, int p1) => new HeaderItemModel (titles [p1], null);
+	public IList<HeaderItemModel> GetHeaderViews (ViewGroup p0) => titles.Select (t => new HeaderItemModel (t, null)).ToList ();
+	public View GetView (ViewGroup p0, int p1) => pages [p1];
+}

@@ -91,6 +91,11 @@ namespace Android.Views {
 		public View? GetChildAt (int index) => (View?) Vm.GetObject (Vm.Handle (J.getChildAt (index)), typeof (View));
 		protected virtual void OnLayout (bool changed, int l, int t, int r, int b) { }
 	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	internal class ViewGroupInvoker : ViewGroup {
+		public ViewGroupInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
 
 namespace Android.Widget {

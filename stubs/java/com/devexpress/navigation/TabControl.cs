@@ -1,0 +1,268 @@
+// Stand-in for the Java side of com.devexpress.navigation.TabControl: tabs from the app's ITabControlAdapter (asked through the
+// JNI stand-in), a header panel (TabsView) on any side, the selected tab's page, selection and cancellable taps, and the appearance.
+using System.Collections.Generic;
+using android.content;
+using android.graphics;
+using android.util;
+using android.view;
+using com.devexpress.navigation.common;
+using com.devexpress.navigation.tabcontrol;
+using com.devexpress.navigation.tabs.models;
+using com.devexpress.navigation.tabs.utils.calculators;
+using com.devexpress.navigation.tabs.views;
+using Jvm;
+
+namespace com.devexpress.navigation.tabcontrol {
+	public interface ITabControlAdapter {
+		public interface ItemsChangedListener {
+			void onAddItem (int p0);
+			void onRemoveItem (int p0);
+			void onSetItem (int p0);
+			void onClearItems ();
+			void onContentChanged (int p0);
+			void onHeaderContentChanged (int p0);
+			void onContentTemplateChanged ();
+			void onHeaderTemplateChanged ();
+		}
+	}
+}
+
+namespace com.devexpress.navigation {
+	public class TabControl : com.devexpress.android.core.DXNativeView {
+		public interface OnTabItemSelectedListener {
+			void onTabItemSelected (int oldPosition, int newPosition);
+		}
+		public interface OnTabItemTappedListener {
+			void onTabItemTapped (int p0, CancelEventArgs p1);
+		}
+
+		const string HEADER_SIG = "(Landroid/view/ViewGroup;I)Lcom/devexpress/navigation/tabs/models/HeaderItemModel;";
+		readonly List<java.lang.Object> selectedListeners = new List<java.lang.Object> (), tappedListeners = new List<java.lang.Object> ();
+		readonly List<HeaderItemModel> models = new List<HeaderItemModel> ();
+		readonly TabItemSettings headerSettings = new TabItemSettings ();
+		readonly TabsView tabsView;
+		readonly ViewGroup pageArea;
+		readonly ActiveIndicatorScrollingCalculator indicator;
+		readonly Relay relay;
+		java.lang.Object? adapter;
+		TabControlAppearance appearance = new TabControlAppearance ();
+		Position position = Position.Top;
+		float panelWidth = 96, panelHeight = 48, minWidth = 0, maxWidth = float.MaxValue, minHeight = 0, maxHeight = float.MaxValue;
+		int indicatorScrollAlignment, scrollDirection, selected = -1;
+		bool loopEnabled, swipeEnabled = true, scrollAnimationEnabled = true;
+
+		public TabControl (Context? context) : base (context)
+		{
+			tabsView = new TabsView (context);
+			pageArea = new PageArea (context);
+			addView (pageArea);
+			addView (tabsView);
+			indicator = new ActiveIndicatorScrollingCalculator (tabsView, 0);
+			relay = new Relay (this);
+			appearance.addOnAppearanceProperyChangeListener (relay);
+		}
+		public TabControl (Context? context, AttributeSet? attrs) : this (context) { }
+		public TabControl (Context? context, AttributeSet? attrs, int defStyleAttr) : this (context) { }
+
+		public java.lang.Object? getAdapter () => adapter;
+		public void setAdapter (java.lang.Object? adapter)
+		{
+			if (this.adapter != null)
+				Vm.Call (this.adapter, "clearItemsSetChangedListener", "()V");
+			this.adapter = adapter;
+			selected = -1;
+			if (adapter != null)
+				Vm.Call (adapter, "addItemsSetChangedListener", "(Lcom/devexpress/navigation/tabcontrol/ITabControlAdapter$ItemsChangedListener;)V", relay);
+			rebuild ();
+		}
+
+		public TabControlAppearance getAppearance () => appearance;
+		public void setAppearance (TabControlAppearance appearance)
+		{
+			this.appearance.removeOnAppearanceProperyChangeListener (relay);
+			this.appearance = appearance;
+			appearance.addOnAppearanceProperyChangeListener (relay);
+			foreach (var m in models)
+				m.changeTabControlAppearance (appearance);
+			requestLayout ();
+		}
+
+		public TabItemSettings getHeaderSettings () => headerSettings;
+		public int getItemsCount () => adapter == null ? 0 : Vm.Call<int> (adapter, "getItemsCount", "()I");
+
+		public Position getHeaderPanelPosition () => position;
+		public void setHeaderPanelPosition (Position tabsPosition) { position = tabsPosition; requestLayout (); }
+		public float getHeaderPanelWidth () => panelWidth;
+		public void setHeaderPanelWidth (float width) { panelWidth = width; requestLayout (); }
+		public float getHeaderPanelHeight () => panelHeight;
+		public void setHeaderPanelHeight (float height) { panelHeight = height; requestLayout (); }
+		public float getHeaderPanelMinWidth () => minWidth;
+		public void setHeaderPanelMinWidth (float minWidth) { this.minWidth = minWidth; requestLayout (); }
+		public float getHeaderPanelMaxWidth () => maxWidth;
+		public void setHeaderPanelMaxWidth (float maxWidth) { this.maxWidth = maxWidth; requestLayout (); }
+		public float getHeaderPanelMinHeight () => minHeight;
+		public void setHeaderPanelMinHeight (float minHeight) { this.minHeight = minHeight; requestLayout (); }
+		public float getHeaderPanelMaxHeight () => maxHeight;
+		public void setHeaderPanelMaxHeight (float maxHeight) { this.maxHeight = maxHeight; requestLayout (); }
+		public int getHeaderPanelContentAlignment () => tabsView.contentAlignment;
+		public void setHeaderPanelContentAlignment (int alignment) { tabsView.contentAlignment = alignment; requestLayout (); }
+		public int getIndicatorScrollAlignment () => indicatorScrollAlignment;
+		public void setIndicatorScrollAlignment (int appearance) => indicatorScrollAlignment = appearance;
+		public int getScrollDirection () => scrollDirection;
+		public void setScrollDirection (int orientation) => scrollDirection = orientation;
+		public bool getLoopEnabled () => loopEnabled;
+		public void setLoopEnabled (bool loopEnabled) => this.loopEnabled = loopEnabled;
+		public bool getSwipeEnabled () => swipeEnabled;
+		public void setSwipeEnabled (bool swipeEnabled) => this.swipeEnabled = swipeEnabled;
+		public bool getScrollAnimationEnabled () => scrollAnimationEnabled;
+		public void setScrollAnimationEnabled (bool animateScrollEnabled) => scrollAnimationEnabled = animateScrollEnabled;
+
+		public int getSelectedItemIndex () => selected;
+		public void setSelectedItemIndex (int index)
+		{
+			if (index < 0 || index >= models.Count || index == selected)
+				return;
+			int old = selected;
+			selected = index;
+			showPage ();
+			foreach (var l in selectedListeners.ToArray ())
+				Vm.Call (l, "onTabItemSelected", "(II)V", old, index);
+		}
+		public HeaderItemModel? getSelectedItem () => selected >= 0 && selected < models.Count ? models [selected] : null;
+		public void setSelectedItem (HeaderItemModel? item) => setSelectedItemIndex (item == null ? -1 : models.IndexOf (item));
+
+		public void addOnTabItemSelectedListener (java.lang.Object listener) => selectedListeners.Add (listener);
+		public void removeOnTabItemSelectedListener (java.lang.Object listener) => selectedListeners.Remove (listener);
+		public void clearOnTabItemSelectedListener () => selectedListeners.Clear ();
+		public void addOnTabItemTappedListener (java.lang.Object listener) => tappedListeners.Add (listener);
+		public void removeOnTabItemTappedListener (java.lang.Object listener) => tappedListeners.Remove (listener);
+		public void clearOnTabItemTappedListener () => tappedListeners.Clear ();
+
+		// a tap on a header: the tapped listeners may cancel it before the selection moves
+		void tapped (TabItemView item)
+		{
+			int index = models.IndexOf (item.model);
+			var args = new CancelEventArgs ();
+			foreach (var l in tappedListeners.ToArray ())
+				Vm.Call (l, "onTabItemTapped", "(ILcom/devexpress/navigation/tabs/models/CancelEventArgs;)V", index, args);
+			if (!args.getCancel ())
+				setSelectedItemIndex (index);
+		}
+
+		// headers and pages anew from the adapter
+		void rebuild ()
+		{
+			models.Clear ();
+			tabsView.removeAllViews ();
+			int n = getItemsCount ();
+			for (int i = 0; i < n; i++) {
+				var m = Vm.Call<HeaderItemModel> (adapter!, "getHeaderView", HEADER_SIG, tabsView, i);
+				m.setCommonSettings (headerSettings);
+				m.changeTabControlAppearance (appearance);
+				models.Add (m);
+				var view = new TabItemView (context, m);
+				view.onClick = () => tapped (view);
+				tabsView.addView (view);
+			}
+			selected = n == 0 ? -1 : System.Math.Max (0, System.Math.Min (selected, n - 1));
+			showPage ();
+		}
+
+		void showPage ()
+		{
+			pageArea.removeAllViews ();
+			if (selected >= 0)
+				pageArea.addView (Vm.Call<View> (adapter!, "getView", "(Landroid/view/ViewGroup;I)Landroid/view/View;", pageArea, selected));
+			requestLayout ();
+		}
+
+		int panelThickness ()
+		{
+			bool h = position != Position.Left && position != Position.Right;
+			float v = h ? System.Math.Max (minHeight, System.Math.Min (panelHeight, maxHeight)) : System.Math.Max (minWidth, System.Math.Min (panelWidth, maxWidth));
+			return (int) System.Math.Round (v * getDensity ());
+		}
+
+		// the header panel on its side, the page area in the rest
+		protected override void onLayout (bool changed, int l, int t, int r, int b)
+		{
+			int w = r - l, h = b - t, p = panelThickness ();
+			tabsView.position = position;
+			tabsView.indent = appearance.getHeaderPanelIndent ();
+			tabsView.spacing = appearance.getHeaderPanelItemSpacing ();
+			tabsView.padding = appearance.getHeaderPanelPadding ();
+			if (position == Position.Bottom) { pageArea.layout (0, 0, w, h - p); tabsView.layout (0, h - p, w, h); }
+			else if (position == Position.Left) { tabsView.layout (0, 0, p, h); pageArea.layout (p, 0, w, h); }
+			else if (position == Position.Right) { pageArea.layout (0, 0, w - p, h); tabsView.layout (w - p, 0, w, h); }
+			else { tabsView.layout (0, 0, w, p); pageArea.layout (0, p, w, h); }
+			indicator.update (selected, 0);
+		}
+
+		protected override Size onMeasureCore (int widthMeasureSpec, int heightMeasureSpec)
+		{
+			bool h = position != Position.Left && position != Position.Right;
+			int p = panelThickness ();
+			pageArea.measure (makeMeasureSpec (getSize (widthMeasureSpec) - (h ? 0 : p), getMode (widthMeasureSpec) == UNSPECIFIED ? UNSPECIFIED : AT_MOST),
+				makeMeasureSpec (getSize (heightMeasureSpec) - (h ? p : 0), getMode (heightMeasureSpec) == UNSPECIFIED ? UNSPECIFIED : AT_MOST));
+			int page = 0;
+			for (int i = 0; i < pageArea.getChildCount (); i++) {
+				var c = pageArea.getChildAt (i);
+				c.measure (UNSPECIFIED, UNSPECIFIED);
+				page = System.Math.Max (page, h ? c.getMeasuredHeight () : c.getMeasuredWidth ());
+			}
+			int dw = h ? minWidth2 () : p + page, dh = h ? p + page : minHeight2 ();
+			return new Size (resolveSize (dw, widthMeasureSpec), resolveSize (dh, heightMeasureSpec));
+		}
+		int minWidth2 () => base.minWidth;
+		int minHeight2 () => base.minHeight;
+
+		// the panel's background and the selection indicator
+		protected override void onDraw (Canvas canvas)
+		{
+			canvas.drawRect (tabsView.getLeft (), tabsView.getTop (), tabsView.getRight (), tabsView.getBottom (), appearance.getHeaderPanelBackgroundColor ());
+			if (appearance.getHeaderIndicatorVisibility () && selected >= 0) {
+				var items = new java.util.ArrayList ();
+				foreach (var i in tabsView.items ()) items.add (i);
+				int off = indicator.getIndicatorOffset (), len = indicator.getIndicatorLength (position, items);
+				float th = appearance.getHeaderIndicatorHeight () * getDensity ();
+				if (position == Position.Left || position == Position.Right)
+					canvas.drawRect (tabsView.getRight () - th, tabsView.getTop () + off, tabsView.getRight (), tabsView.getTop () + off + len, appearance.getHeaderIndicatorColor ());
+				else
+					canvas.drawRect (tabsView.getLeft () + off, tabsView.getBottom () - th, tabsView.getLeft () + off + len, tabsView.getBottom (), appearance.getHeaderIndicatorColor ());
+			}
+		}
+
+		// the page area: each page over its whole bounds
+		sealed class PageArea : ViewGroup {
+			public PageArea (Context? context) : base (context) { }
+			protected override void onLayout (bool changed, int l, int t, int r, int b)
+			{
+				for (int i = 0; i < getChildCount (); i++)
+					getChildAt (i).layout (0, 0, r - l, b - t);
+			}
+		}
+
+		sealed class Relay : java.lang.Object, ITabControlAdapter.ItemsChangedListener, TabControlAppearance.OnAppearancePropertyChangeListener {
+			readonly TabControl c;
+			public Relay (TabControl c) { this.c = c; }
+			public void onAddItem (int p0) { if (c.selected >= p0) c.selected++; c.rebuild (); }
+			public void onRemoveItem (int p0) { if (c.selected > p0) c.selected--; c.rebuild (); }
+			public void onSetItem (int p0) => c.rebuild ();
+			public void onClearItems () { c.selected = -1; c.rebuild (); }
+			public void onContentChanged (int p0) => c.rebuild ();
+			public void onHeaderContentChanged (int p0) => c.rebuild ();
+			public void onContentTemplateChanged () => c.rebuild ();
+			public void onHeaderTemplateChanged () => c.rebuild ();
+			public void onIndicatorPropertyChanged () => c.requestLayout ();
+			public void onPanelBackgroundPropertyChanged () => c.requestLayout ();
+			public void onPanelIndentPropertyChanged () => c.requestLayout ();
+			public void onPanelSpacingPropertyChanged () => c.requestLayout ();
+			public void onPanelPaddingPropertyChanged () => c.requestLayout ();
+			public void onItemStylePropertyChanged (StyleProperty property) => c.requestLayout ();
+			public void onItemSelectedPropertyChanged (SelectedStyleProperty property) => c.requestLayout ();
+			public void onItemSpacingPropertyChanged () => c.requestLayout ();
+			public void onItemPaddingPropertyChanged () => c.requestLayout ();
+			public void onItemCornerRadiusPropertyChanged () => c.requestLayout ();
+		}
+	}
+}

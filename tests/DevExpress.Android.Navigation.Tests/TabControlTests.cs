@@ -1,0 +1,142 @@
+using Android.Content;
+using Android.Views;
+using DevExpress.Android.Navigation.Common;
+using DevExpress.Android.Navigation.Tabcontrol;
+using DevExpress.Android.Navigation.Tabs.Models;
+using Xunit;
+
+namespace DevExpress.Android.Navigation.Tests;
+
+// an app's own adapter: Java asks it for its items through the binding's Invoker n_* methods
+class TabsAdapter : Java.Lang.Object, ITabControlAdapter
+{
+	public readonly List<string> Titles;
+	public readonly List<View> Pages;
+	public ITabControlAdapter.IItemsChangedListener? Listener;
+
+	public TabsAdapter (Context context, params string [] titles)
+	{
+		Titles = titles.ToList ();
+		Pages = titles.Select (t => new View (context)).ToList ();
+	}
+
+	public void Add (Context context, string title)
+	{
+		Titles.Add (title);
+		Pages.Add (new View (context));
+		Listener?.OnAddItem (Titles.Count - 1);
+	}
+
+	public void RemoveAt (int index)
+	{
+		Titles.RemoveAt (index);
+		Pages.RemoveAt (index);
+		Listener?.OnRemoveItem (index);
+	}
+
+	public Java.Lang.Object FragmentManager { get; set; }
+	public bool IsFragmentAdapter => false;
+	public int ItemsCount => Titles.Count;
+	public void AddItemsSetChangedListener (ITabControlAdapter.IItemsChangedListener p0) => Listener = p0;
+	public void ClearItemsSetChangedListener () => Listener = null;
+	public Java.Lang.Object GetFragment (int p0) => null;
+	public HeaderItemModel GetHeaderView (ViewGroup p0, int p1) => new HeaderItemModel (Titles [p1], null);
+	public IList<HeaderItemModel> GetHeaderViews (ViewGroup p0) => Titles.Select (t => new HeaderItemModel (t, null)).ToList ();
+	public View GetView (ViewGroup p0, int p1) => Pages [p1];
+}
+
+public class TabControlTests
+{
+	static (TabControl, TabsAdapter, List<string>) Create ()
+	{
+		var context = new Context ();
+		var adapter = new TabsAdapter (context, "Mail", "Calendar", "People");
+		var tabs = new TabControl (context) { Adapter = adapter };
+		var events = new List<string> ();
+		tabs.TabItemSelected += (s, e) => events.Add ($"{e.OldPosition} -> {e.NewPosition}");
+		return (tabs, adapter, events);
+	}
+
+	static View Header (TabControl tabs, int i) => ((ViewGroup) tabs.GetChildAt (1)!).GetChildAt (i)!;
+
+	[Fact]
+	public void AppAdapterSuppliesTheTabs_SelectionRaisesTheEvent ()
+	{
+		var (tabs, adapter, events) = Create ();
+		Assert.Equal (3, tabs.ItemsCount);
+		Assert.Equal (3, ((ViewGroup) tabs.GetChildAt (1)!).ChildCount);
+		Assert.Equal (0, tabs.SelectedItemIndex);
+		tabs.SelectedItemIndex = 2;
+		Assert.Equal (new [] { "0 -> 2" }, events);
+		Assert.Equal ("People", tabs.SelectedItem.Text);
+	}
+
+	[Fact]
+	public void AnIndexOutsideTheItemsLeavesTheSelection ()
+	{
+		var (tabs, _, events) = Create ();
+		tabs.SelectedItemIndex = 3;
+		tabs.SelectedItemIndex = -1;
+		Assert.Equal (0, tabs.SelectedItemIndex);
+		Assert.Empty (events);
+	}
+
+	[Fact]
+	public void ACancelledTapKeepsTheSelection_AnotherMovesIt ()
+	{
+		var (tabs, _, events) = Create ();
+		bool cancel = true;
+		var tapped = new List<int> ();
+		tabs.TabItemTapped += (s, e) => { tapped.Add (e.P0); e.P1.Cancel = cancel; };
+		Header (tabs, 1).PerformClick ();
+		Assert.Equal (0, tabs.SelectedItemIndex);
+		cancel = false;
+		Header (tabs, 1).PerformClick ();
+		Assert.Equal (1, tabs.SelectedItemIndex);
+		Assert.Equal (new [] { 1, 1 }, tapped);
+		Assert.Equal (new [] { "0 -> 1" }, events);
+	}
+
+	[Fact]
+	public void ItemsFollowTheAdaptersListener ()
+	{
+		var (tabs, adapter, _) = Create ();
+		tabs.SelectedItemIndex = 2;
+		adapter.Add (new Context (), "Notes");
+		Assert.Equal (4, tabs.ItemsCount);
+		Assert.Equal (4, ((ViewGroup) tabs.GetChildAt (1)!).ChildCount);
+		adapter.RemoveAt (0);
+		Assert.Equal ("People", tabs.SelectedItem.Text);
+		adapter.RemoveAt (1);
+		Assert.Equal (1, tabs.SelectedItemIndex);
+		Assert.Equal ("Notes", tabs.SelectedItem.Text);
+	}
+
+	[Fact]
+	public void AppearanceChangeRaisesItsEvent ()
+	{
+		var (tabs, _, _) = Create ();
+		int raised = 0;
+		tabs.Appearance.IndicatorPropertyChanged += (s, e) => raised++;
+		tabs.Appearance.HeaderIndicatorColor = unchecked ((int) 0xffff0000);
+		Assert.Equal (1, raised);
+	}
+
+	[Fact]
+	public void HeadersStandInAColumnOnALeftPanel ()
+	{
+		var (tabs, _, _) = Create ();
+		tabs.HeaderPanelPosition = Position.Left;
+		tabs.HeaderPanelWidth = 100;
+		tabs.Layout (0, 0, 1080, 1920);
+		var panel = tabs.GetChildAt (1)!;
+		Assert.Equal ((0, 100), (panel.Left, panel.Right));
+		var h0 = Header (tabs, 0);
+		var h1 = Header (tabs, 1);
+		Assert.Equal ((0, 100), (h0.Left, h0.Right));
+		Assert.Equal (h0.Bottom, h1.Top);
+		Assert.True (h1.Height > 0);
+		var page = tabs.GetChildAt (0)!;
+		Assert.Equal ((100, 1080), (page.Left, page.Right));
+	}
+}
