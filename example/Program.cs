@@ -28,6 +28,17 @@ var headers = (ViewGroup) tabs.GetChildAt (1)!;
 headers.GetChildAt (2)!.PerformClick ();
 Console.WriteLine ($"{tabs.ItemsCount} headers in a column: " + string.Join (", ", Enumerable.Range (0, headers.ChildCount).Select (i => $"y {headers.GetChildAt (i)!.Top}..{headers.GetChildAt (i)!.Bottom}")));
 
+// common helpers: the header panel's shadow and a map look-up
+tabs.HeaderPanelPosition = Position.Top;
+tabs.Appearance.HeaderPanelShadowVisibility = true;
+tabs.Layout (0, 0, 1080, 1920);
+var canvas = new Android.Graphics.Canvas ();
+tabs.Draw (canvas);
+var band = canvas.Operations.First (o => o.Kind == "gradient");
+Console.WriteLine ($"panel shadow drawn at y {band.Top}..{band.Bottom}");
+var ids = new Dictionary<string, string> { ["mail"] = "Mail", ["cal"] = "Calendar" };
+Console.WriteLine ($"key of 'Calendar': {MapExtension.GetKeyByValue (ids, new Java.Lang.String ("Calendar"))}");
+
 class TitlesAdapter : Java.Lang.Object, ITabControlAdapter
 {
 	readonly string [] titles;

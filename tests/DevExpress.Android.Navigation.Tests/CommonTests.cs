@@ -35,3 +35,35 @@ public class PaddingTests
 		Assert.Equal (1, raised);
 	}
 }
+
+public class HelperTests
+{
+	[Fact]
+	public void TabControlDrawsItsPanelShadowBelowATopPanelOnlyWhenVisible ()
+	{
+		var context = new global::Android.Content.Context ();
+		var tabs = new TabControl (context) { Adapter = new TabsAdapter (context, "A", "B"), HeaderPanelHeight = 48 };
+		tabs.Appearance.HeaderPanelShadowHeight = 5;
+		tabs.Layout (0, 0, 1080, 1920);
+
+		var canvas = new global::Android.Graphics.Canvas ();
+		tabs.Draw (canvas);
+		Assert.DoesNotContain (canvas.Operations, o => o.Kind == "gradient");
+
+		tabs.Appearance.HeaderPanelShadowVisibility = true;
+		canvas = new global::Android.Graphics.Canvas ();
+		tabs.Draw (canvas);
+		var shadow = Assert.Single (canvas.Operations, o => o.Kind == "gradient");
+		Assert.Equal ((0f, 48f, 1080f, 53f), (shadow.Left, shadow.Top, shadow.Right, shadow.Bottom));
+		Assert.Equal (tabs.Appearance.HeaderPanelShadowColorStart, shadow.Color);
+		Assert.Equal (DevExpress.Android.Navigation.Tabcontrol.TabControlAppearance.DefaultShadowColorEnd, shadow.EndColor);
+	}
+
+	[Fact]
+	public void GetKeyByValueFindsTheKeyOrNull ()
+	{
+		var map = new Dictionary<string, string> { ["a"] = "one", ["b"] = "two", ["c"] = "three" };
+		Assert.Equal ("b", MapExtension.GetKeyByValue (map, new Java.Lang.String ("two")).ToString ());
+		Assert.Null (MapExtension.GetKeyByValue (map, new Java.Lang.String ("four")));
+	}
+}

@@ -69,6 +69,8 @@ public class TabControlTests
 		tabs.SelectedItemIndex = 2;
 		Assert.Equal (new [] { "0 -> 2" }, events);
 		Assert.Equal ("People", tabs.SelectedItem.Text);
+		Assert.Same (tabs.HeaderSettings, tabs.SelectedItem.CommonSettings);
+		Assert.Same (tabs.Appearance.HeaderItemAppearance, tabs.SelectedItem.HeaderItemAppearance.CommonAppearance);
 	}
 
 	[Fact]

@@ -216,10 +216,13 @@ namespace com.devexpress.navigation {
 		int minWidth2 () => base.minWidth;
 		int minHeight2 () => base.minHeight;
 
-		// the panel's background and the selection indicator
+		// the panel's background, its shadow and the selection indicator
 		protected override void onDraw (Canvas canvas)
 		{
 			canvas.drawRect (tabsView.getLeft (), tabsView.getTop (), tabsView.getRight (), tabsView.getBottom (), appearance.getHeaderPanelBackgroundColor ());
+			if (appearance.getHeaderPanelShadowVisibility ())
+				ShadowDrawer.drawHeaderPanelShadow (canvas, (int) System.Math.Round (appearance.getHeaderPanelShadowHeight () * getDensity ()),
+					appearance.getHeaderPanelShadowRadius (), tabsView, position, appearance.getHeaderPanelShadowColorStart ());
 			if (appearance.getHeaderIndicatorVisibility () && selected >= 0) {
 				var items = new java.util.ArrayList ();
 				foreach (var i in tabsView.items ()) items.add (i);
