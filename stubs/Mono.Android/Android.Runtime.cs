@@ -86,12 +86,8 @@ namespace Android.Runtime {
 				m = ids [(int) jmethod];
 			var target = Vm.Target (jobject)!;
 			var mi = Vm.FindMethod (target.GetType (), m.name, m.sig);
-			try {
-				return mi.Invoke (target, Vm.ReadArgs (m.sig, (JniArgumentValue*) parms));
-			} catch (System.Reflection.TargetInvocationException e) when (e.InnerException != null) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			var args = Vm.ReadArgs (m.sig, (JniArgumentValue*) parms);
+			return Vm.Unwrap (() => mi.Invoke (target, args));
 		}
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Call (jobject, jmethod, null);
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms);

@@ -259,7 +259,7 @@ namespace Jvm {
 			return (encoded.Substring (0, i - 1), encoded.Substring (i));
 		}
 
-		static object? Unwrap (Func<object?> f)
+		public static object? Unwrap (Func<object?> f)
 		{
 			try {
 				return f ();
