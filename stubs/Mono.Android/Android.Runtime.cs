@@ -47,8 +47,12 @@ namespace Android.Runtime {
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
 		{
 			lock (ids) {
-				ids.Add ((name, signature));
-				return new IntPtr (ids.Count - 1);
+				int i = ids.IndexOf ((name, signature));
+				if (i < 0) {
+					ids.Add ((name, signature));
+					i = ids.Count - 1;
+				}
+				return new IntPtr (i);
 			}
 		}
 		public static void DeleteLocalRef (IntPtr jobject) { }

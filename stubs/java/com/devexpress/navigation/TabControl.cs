@@ -47,7 +47,7 @@ namespace com.devexpress.navigation {
 		java.lang.Object? adapter;
 		TabControlAppearance appearance = new TabControlAppearance ();
 		Position position = Position.Top;
-		float panelWidth = 96, panelHeight = 48, minWidth = 0, maxWidth = float.MaxValue, minHeight = 0, maxHeight = float.MaxValue;
+		float panelWidth = 96, panelHeight = 48, panelMinWidth = 0, panelMaxWidth = float.MaxValue, panelMinHeight = 0, panelMaxHeight = float.MaxValue;
 		int indicatorScrollAlignment, scrollDirection, selected = -1;
 		bool loopEnabled, swipeEnabled = true, scrollAnimationEnabled = true;
 
@@ -96,14 +96,14 @@ namespace com.devexpress.navigation {
 		public void setHeaderPanelWidth (float width) { panelWidth = width; requestLayout (); }
 		public float getHeaderPanelHeight () => panelHeight;
 		public void setHeaderPanelHeight (float height) { panelHeight = height; requestLayout (); }
-		public float getHeaderPanelMinWidth () => minWidth;
-		public void setHeaderPanelMinWidth (float minWidth) { this.minWidth = minWidth; requestLayout (); }
-		public float getHeaderPanelMaxWidth () => maxWidth;
-		public void setHeaderPanelMaxWidth (float maxWidth) { this.maxWidth = maxWidth; requestLayout (); }
-		public float getHeaderPanelMinHeight () => minHeight;
-		public void setHeaderPanelMinHeight (float minHeight) { this.minHeight = minHeight; requestLayout (); }
-		public float getHeaderPanelMaxHeight () => maxHeight;
-		public void setHeaderPanelMaxHeight (float maxHeight) { this.maxHeight = maxHeight; requestLayout (); }
+		public float getHeaderPanelMinWidth () => panelMinWidth;
+		public void setHeaderPanelMinWidth (float minWidth) { panelMinWidth = minWidth; requestLayout (); }
+		public float getHeaderPanelMaxWidth () => panelMaxWidth;
+		public void setHeaderPanelMaxWidth (float maxWidth) { panelMaxWidth = maxWidth; requestLayout (); }
+		public float getHeaderPanelMinHeight () => panelMinHeight;
+		public void setHeaderPanelMinHeight (float minHeight) { panelMinHeight = minHeight; requestLayout (); }
+		public float getHeaderPanelMaxHeight () => panelMaxHeight;
+		public void setHeaderPanelMaxHeight (float maxHeight) { panelMaxHeight = maxHeight; requestLayout (); }
 		public int getHeaderPanelContentAlignment () => tabsView.contentAlignment;
 		public void setHeaderPanelContentAlignment (int alignment) { tabsView.contentAlignment = alignment; requestLayout (); }
 		public int getIndicatorScrollAlignment () => indicatorScrollAlignment;
@@ -179,7 +179,7 @@ namespace com.devexpress.navigation {
 		int panelThickness ()
 		{
 			bool h = position != Position.Left && position != Position.Right;
-			float v = h ? System.Math.Max (minHeight, System.Math.Min (panelHeight, maxHeight)) : System.Math.Max (minWidth, System.Math.Min (panelWidth, maxWidth));
+			float v = h ? System.Math.Max (panelMinHeight, System.Math.Min (panelHeight, panelMaxHeight)) : System.Math.Max (panelMinWidth, System.Math.Min (panelWidth, panelMaxWidth));
 			return (int) System.Math.Round (v * getDensity ());
 		}
 
@@ -210,11 +210,9 @@ namespace com.devexpress.navigation {
 				c.measure (UNSPECIFIED, UNSPECIFIED);
 				page = System.Math.Max (page, h ? c.getMeasuredHeight () : c.getMeasuredWidth ());
 			}
-			int dw = h ? minWidth2 () : p + page, dh = h ? p + page : minHeight2 ();
+			int dw = h ? minWidth : p + page, dh = h ? p + page : minHeight;
 			return new Size (resolveSize (dw, widthMeasureSpec), resolveSize (dh, heightMeasureSpec));
 		}
-		int minWidth2 () => base.minWidth;
-		int minHeight2 () => base.minHeight;
 
 		// the panel's background, its shadow and the selection indicator
 		protected override void onDraw (Canvas canvas)
