@@ -47,7 +47,7 @@ class TabsAdapter : Java.Lang.Object, ITabControlAdapter
 
 public class TabControlTests
 {
-	static (TabControl, TabsAdapter, List<string>) Create ()
+	internal static (TabControl, TabsAdapter, List<string>) Create ()
 	{
 		var context = new Context ();
 		var adapter = new TabsAdapter (context, "Mail", "Calendar", "People");

@@ -150,7 +150,7 @@ namespace android.view {
 		public void addView (View child, int index)
 		{
 			child.parent?.removeView (child);
-			children.Insert (index, child);
+			children.Insert (System.Math.Min (index, children.Count), child);
 			child.parent = this;
 		}
 		public void removeView (View child)

@@ -8,11 +8,14 @@ using Jvm;
 
 namespace androidx.viewpager.widget {
 	public abstract class PagerAdapter : java.lang.Object {
+		public const int POSITION_UNCHANGED = -1, POSITION_NONE = -2;
 		internal ViewPager? observer;
 		public abstract int getCount ();
 		public abstract bool isViewFromObject (View view, java.lang.Object o);
 		public virtual java.lang.Object instantiateItem (ViewGroup container, int position) => throw new java.lang.IllegalArgumentException ("instantiateItem not overridden");
 		public virtual void destroyItem (ViewGroup container, int position, java.lang.Object o) { }
+		public virtual int getItemPosition (java.lang.Object o) => POSITION_UNCHANGED;
+		public virtual void finishUpdate (ViewGroup container) { }
 		public void notifyDataSetChanged () => observer?.dataSetChanged ();
 	}
 
@@ -64,9 +67,14 @@ namespace androidx.viewpager.widget {
 				l.onPageSelected (item);
 		}
 
+		// the pages whose position the adapter no longer knows are built anew
 		internal void dataSetChanged ()
 		{
-			destroyAll ();
+			foreach (var p in new List<int> (items.Keys))
+				if (Vm.Call<int> (adapter!, "getItemPosition", "(Ljava/lang/Object;)I", items [p]) == PagerAdapter.POSITION_NONE) {
+					Vm.Call (adapter!, "destroyItem", "(Landroid/view/ViewGroup;ILjava/lang/Object;)V", this, p, items [p]);
+					items.Remove (p);
+				}
 			currentItem = System.Math.Max (0, System.Math.Min (currentItem, count () - 1));
 			populate ();
 		}
@@ -81,6 +89,8 @@ namespace androidx.viewpager.widget {
 
 		void populate ()
 		{
+			if (adapter == null)
+				return;
 			int n = count ();
 			foreach (var p in new List<int> (items.Keys))
 				if (p < currentItem - 1 || p > currentItem + 1 || p >= n) {
@@ -90,6 +100,7 @@ namespace androidx.viewpager.widget {
 			for (int p = currentItem - 1; p <= currentItem + 1; p++)
 				if (p >= 0 && p < n && !items.ContainsKey (p))
 					items [p] = Vm.Call<java.lang.Object> (adapter!, "instantiateItem", "(Landroid/view/ViewGroup;I)Ljava/lang/Object;", this, p);
+			Vm.Call (adapter!, "finishUpdate", "(Landroid/view/ViewGroup;)V", this);
 			requestLayout ();
 		}
 

@@ -1,11 +1,13 @@
 // Stand-in for the Java side of com.devexpress.navigation.TabControl: tabs from the app's ITabControlAdapter (asked through the
-// JNI stand-in), a header panel (TabsView) on any side, the selected tab's page, selection and cancellable taps, and the appearance.
+// JNI stand-in), a header panel (TabsView) on any side, the pages in a MyPagerControl, selection and cancellable taps, and the appearance.
 using System.Collections.Generic;
 using android.content;
 using android.graphics;
 using android.util;
 using android.view;
+using androidx.viewpager.widget;
 using com.devexpress.navigation.common;
+using com.devexpress.navigation.pagercontrol;
 using com.devexpress.navigation.tabcontrol;
 using com.devexpress.navigation.tabs.models;
 using com.devexpress.navigation.tabs.utils.calculators;
@@ -41,7 +43,7 @@ namespace com.devexpress.navigation {
 		readonly List<HeaderItemModel> models = new List<HeaderItemModel> ();
 		readonly TabItemSettings headerSettings = new TabItemSettings ();
 		readonly TabsView tabsView;
-		readonly ViewGroup pageArea;
+		readonly MyPagerControl pager;
 		readonly ActiveIndicatorScrollingCalculator indicator;
 		readonly Relay relay;
 		java.lang.Object? adapter;
@@ -54,11 +56,12 @@ namespace com.devexpress.navigation {
 		public TabControl (Context? context) : base (context)
 		{
 			tabsView = new TabsView (context);
-			pageArea = new PageArea (context);
-			addView (pageArea);
+			pager = new MyPagerControl (context);
+			addView (pager);
 			addView (tabsView);
 			indicator = new ActiveIndicatorScrollingCalculator (tabsView, 0);
 			relay = new Relay (this);
+			pager.viewPager.addOnPageChangeListener (relay);
 			appearance.addOnAppearanceProperyChangeListener (relay);
 		}
 		public TabControl (Context? context, AttributeSet? attrs) : this (context) { }
@@ -73,6 +76,7 @@ namespace com.devexpress.navigation {
 			selected = -1;
 			if (adapter != null)
 				Vm.Call (adapter, "addItemsSetChangedListener", "(Lcom/devexpress/navigation/tabcontrol/ITabControlAdapter$ItemsChangedListener;)V", relay);
+			pager.setAdapter (adapter, relay);
 			rebuild ();
 		}
 
@@ -113,7 +117,7 @@ namespace com.devexpress.navigation {
 		public bool getLoopEnabled () => loopEnabled;
 		public void setLoopEnabled (bool loopEnabled) => this.loopEnabled = loopEnabled;
 		public bool getSwipeEnabled () => swipeEnabled;
-		public void setSwipeEnabled (bool swipeEnabled) => this.swipeEnabled = swipeEnabled;
+		public void setSwipeEnabled (bool swipeEnabled) { this.swipeEnabled = swipeEnabled; pager.viewPager.setSwipeEnabled (swipeEnabled); }
 		public bool getScrollAnimationEnabled () => scrollAnimationEnabled;
 		public void setScrollAnimationEnabled (bool animateScrollEnabled) => scrollAnimationEnabled = animateScrollEnabled;
 
@@ -165,14 +169,14 @@ namespace com.devexpress.navigation {
 				tabsView.addView (view);
 			}
 			selected = n == 0 ? -1 : System.Math.Max (0, System.Math.Min (selected, n - 1));
+			pager.recreateLayout ();
 			showPage ();
 		}
 
 		void showPage ()
 		{
-			pageArea.removeAllViews ();
 			if (selected >= 0)
-				pageArea.addView (Vm.Call<View> (adapter!, "getView", "(Landroid/view/ViewGroup;I)Landroid/view/View;", pageArea, selected));
+				pager.viewPager.setCurrentItem (selected, scrollAnimationEnabled);
 			requestLayout ();
 		}
 
@@ -183,7 +187,7 @@ namespace com.devexpress.navigation {
 			return (int) System.Math.Round (v * getDensity ());
 		}
 
-		// the header panel on its side, the page area in the rest
+		// the header panel on its side, the pager in the rest
 		protected override void onLayout (bool changed, int l, int t, int r, int b)
 		{
 			int w = r - l, h = b - t, p = panelThickness ();
@@ -191,10 +195,10 @@ namespace com.devexpress.navigation {
 			tabsView.indent = appearance.getHeaderPanelIndent ();
 			tabsView.spacing = appearance.getHeaderPanelItemSpacing ();
 			tabsView.padding = appearance.getHeaderPanelPadding ();
-			if (position == Position.Bottom) { pageArea.layout (0, 0, w, h - p); tabsView.layout (0, h - p, w, h); }
-			else if (position == Position.Left) { tabsView.layout (0, 0, p, h); pageArea.layout (p, 0, w, h); }
-			else if (position == Position.Right) { pageArea.layout (0, 0, w - p, h); tabsView.layout (w - p, 0, w, h); }
-			else { tabsView.layout (0, 0, w, p); pageArea.layout (0, p, w, h); }
+			if (position == Position.Bottom) { pager.layout (0, 0, w, h - p); tabsView.layout (0, h - p, w, h); }
+			else if (position == Position.Left) { tabsView.layout (0, 0, p, h); pager.layout (p, 0, w, h); }
+			else if (position == Position.Right) { pager.layout (0, 0, w - p, h); tabsView.layout (w - p, 0, w, h); }
+			else { tabsView.layout (0, 0, w, p); pager.layout (0, p, w, h); }
 			indicator.update (selected, 0);
 		}
 
@@ -202,11 +206,11 @@ namespace com.devexpress.navigation {
 		{
 			bool h = position != Position.Left && position != Position.Right;
 			int p = panelThickness ();
-			pageArea.measure (makeMeasureSpec (getSize (widthMeasureSpec) - (h ? 0 : p), getMode (widthMeasureSpec) == UNSPECIFIED ? UNSPECIFIED : AT_MOST),
+			pager.measure (makeMeasureSpec (getSize (widthMeasureSpec) - (h ? 0 : p), getMode (widthMeasureSpec) == UNSPECIFIED ? UNSPECIFIED : AT_MOST),
 				makeMeasureSpec (getSize (heightMeasureSpec) - (h ? p : 0), getMode (heightMeasureSpec) == UNSPECIFIED ? UNSPECIFIED : AT_MOST));
 			int page = 0;
-			for (int i = 0; i < pageArea.getChildCount (); i++) {
-				var c = pageArea.getChildAt (i);
+			for (int i = 0; i < pager.viewPager.getChildCount (); i++) {
+				var c = pager.viewPager.getChildAt (i);
 				c.measure (UNSPECIFIED, UNSPECIFIED);
 				page = System.Math.Max (page, h ? c.getMeasuredHeight () : c.getMeasuredWidth ());
 			}
@@ -233,17 +237,8 @@ namespace com.devexpress.navigation {
 			}
 		}
 
-		// the page area: each page over its whole bounds
-		sealed class PageArea : ViewGroup {
-			public PageArea (Context? context) : base (context) { }
-			protected override void onLayout (bool changed, int l, int t, int r, int b)
-			{
-				for (int i = 0; i < getChildCount (); i++)
-					getChildAt (i).layout (0, 0, r - l, b - t);
-			}
-		}
-
-		sealed class Relay : java.lang.Object, ITabControlAdapter.ItemsChangedListener, TabControlAppearance.OnAppearancePropertyChangeListener {
+		sealed class Relay : java.lang.Object, ITabControlAdapter.ItemsChangedListener, TabControlAppearance.OnAppearancePropertyChangeListener,
+			IPagePositionProvider, ViewPager.OnPageChangeListener {
 			readonly TabControl c;
 			public Relay (TabControl c) { this.c = c; }
 			public void onAddItem (int p0) { if (c.selected >= p0) c.selected++; c.rebuild (); }
@@ -264,6 +259,13 @@ namespace com.devexpress.navigation {
 			public void onItemSpacingPropertyChanged () => c.requestLayout ();
 			public void onItemPaddingPropertyChanged () => c.requestLayout ();
 			public void onItemCornerRadiusPropertyChanged () => c.requestLayout ();
+			// past either end the position wraps round while looping
+			public int getNewPosition (int p0)
+			{
+				int n = c.getItemsCount ();
+				return c.loopEnabled && n > 0 ? (p0 % n + n) % n : p0;
+			}
+			public void onPageSelected (int position) => c.setSelectedItemIndex (position);
 		}
 	}
 }
