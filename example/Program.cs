@@ -3,6 +3,8 @@ using Android.Content;
 using Android.Views;
 using DevExpress.Android.Navigation;
 using DevExpress.Android.Navigation.Common;
+using DevExpress.Android.Navigation.Navigationdrawer;
+using DevExpress.Android.Navigation.Pagercontrol;
 using DevExpress.Android.Navigation.Tabcontrol;
 using DevExpress.Android.Navigation.Tabs.Models;
 
@@ -28,6 +30,11 @@ var headers = (ViewGroup) tabs.GetChildAt (1)!;
 headers.GetChildAt (2)!.PerformClick ();
 Console.WriteLine ($"{tabs.ItemsCount} headers in a column: " + string.Join (", ", Enumerable.Range (0, headers.ChildCount).Select (i => $"y {headers.GetChildAt (i)!.Top}..{headers.GetChildAt (i)!.Bottom}")));
 
+// its pages in the pager: the next page selects the next tab, and loops round when asked
+var pager = (MyPagerControl) tabs.GetChildAt (0)!;
+tabs.LoopEnabled = true;
+pager.MoveToNextPage ();
+
 // common helpers: the header panel's shadow and a map look-up
 tabs.HeaderPanelPosition = Position.Top;
 tabs.Appearance.HeaderPanelShadowVisibility = true;
@@ -38,6 +45,18 @@ var band = canvas.Operations.First (o => o.Kind == "gradient");
 Console.WriteLine ($"panel shadow drawn at y {band.Top}..{band.Bottom}");
 var ids = new Dictionary<string, string> { ["mail"] = "Mail", ["cal"] = "Calendar" };
 Console.WriteLine ($"key of 'Calendar': {MapExtension.GetKeyByValue (ids, new Java.Lang.String ("Calendar"))}");
+
+// a navigation drawer on the left, 300 dp wide, opened in code
+var drawerAdapter = new DrawerViewAdapter ();
+drawerAdapter.SetMainContent (new View (context));
+drawerAdapter.SetDrawerContent (new View (context));
+var drawer = new DrawerView (context) { Adapter = drawerAdapter, DrawerWidth = TabSize.Fixed (300), DrawerTransition = Transition.Split };
+drawer.DrawerStateChanged += (s, e) => Console.WriteLine ($"drawer opened: {e.P0}");
+drawer.Layout (0, 0, 1080, 1920);
+var panel = drawer.GetChildAt (1)!;
+Console.WriteLine ($"drawer panel closed at x {panel.Left}..{panel.Right}");
+drawer.IsOpened = true;
+Console.WriteLine ($"drawer panel at x {panel.Left}..{panel.Right}, main content at x {drawer.GetChildAt (0)!.Left}..{drawer.GetChildAt (0)!.Right}");
 
 class TitlesAdapter : Java.Lang.Object, ITabControlAdapter
 {

@@ -131,6 +131,9 @@ namespace AndroidX.CustomView.Widget {
 	public class ViewDragHelper : Java.Lang.Object {
 		protected ViewDragHelper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public ViewDragHelper () : base (Vm.Handle (new androidx.customview.widget.ViewDragHelper ()), JniHandleOwnership.TransferLocalRef) { }
+		// a drag that the host passes on: `child` moved by (dx, dy), released with this velocity (px/s)
+		public void Drag (Android.Views.View child, int dx, int dy, float xvel, float yvel) =>
+			((androidx.customview.widget.ViewDragHelper) Vm.Target (Handle)!).drag ((android.view.View) Vm.Target (child.Handle)!, dx, dy, xvel, yvel);
 	}
 }
 

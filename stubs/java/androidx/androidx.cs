@@ -149,6 +149,7 @@ namespace androidx.customview.widget {
 		public abstract class Callback : java.lang.Object {
 			public virtual int clampViewPositionHorizontal (View child, int left, int dx) => 0;
 			public virtual int clampViewPositionVertical (View child, int top, int dy) => 0;
+			public virtual void onViewPositionChanged (View changedView, int left, int top, int dx, int dy) { }
 			public virtual void onViewReleased (View releasedChild, float xvel, float yvel) { }
 		}
 
@@ -163,7 +164,9 @@ namespace androidx.customview.widget {
 				return;
 			int l = callback.clampViewPositionHorizontal (child, child.getLeft () + dx, dx);
 			int t = callback.clampViewPositionVertical (child, child.getTop () + dy, dy);
+			int oldLeft = child.getLeft (), oldTop = child.getTop ();
 			child.layout (l, t, l + child.getWidth (), t + child.getHeight ());
+			callback.onViewPositionChanged (child, l, t, l - oldLeft, t - oldTop);
 			callback.onViewReleased (child, xvel, yvel);
 		}
 	}
