@@ -104,17 +104,6 @@ namespace androidx.viewpager.widget {
 			requestLayout ();
 		}
 
-		// the page view of the current item, found through isViewFromObject
-		public View? getCurrentPage ()
-		{
-			if (!items.TryGetValue (currentItem, out var o))
-				return null;
-			for (int i = 0; i < getChildCount (); i++)
-				if (Vm.Call<bool> (adapter!, "isViewFromObject", "(Landroid/view/View;Ljava/lang/Object;)Z", getChildAt (i), o))
-					return getChildAt (i);
-			return null;
-		}
-
 		protected override void onLayout (bool changed, int l, int t, int r, int b)
 		{
 			for (int i = 0; i < getChildCount (); i++) {
