@@ -71,20 +71,23 @@ namespace androidx.viewpager.widget {
 		internal void dataSetChanged ()
 		{
 			foreach (var p in new List<int> (items.Keys))
-				if (Vm.Call<int> (adapter!, "getItemPosition", "(Ljava/lang/Object;)I", items [p]) == PagerAdapter.POSITION_NONE) {
-					Vm.Call (adapter!, "destroyItem", "(Landroid/view/ViewGroup;ILjava/lang/Object;)V", this, p, items [p]);
-					items.Remove (p);
-				}
+				if (Vm.Call<int> (adapter!, "getItemPosition", "(Ljava/lang/Object;)I", items [p]) == PagerAdapter.POSITION_NONE)
+					destroy (p);
 			currentItem = System.Math.Max (0, System.Math.Min (currentItem, count () - 1));
 			populate ();
 		}
 
 		void destroyAll ()
 		{
-			foreach (var kv in items)
-				Vm.Call (adapter!, "destroyItem", "(Landroid/view/ViewGroup;ILjava/lang/Object;)V", this, kv.Key, kv.Value);
-			items.Clear ();
+			foreach (var p in new List<int> (items.Keys))
+				destroy (p);
 			removeAllViews ();
+		}
+
+		void destroy (int p)
+		{
+			Vm.Call (adapter!, "destroyItem", "(Landroid/view/ViewGroup;ILjava/lang/Object;)V", this, p, items [p]);
+			items.Remove (p);
 		}
 
 		void populate ()
@@ -93,10 +96,8 @@ namespace androidx.viewpager.widget {
 				return;
 			int n = count ();
 			foreach (var p in new List<int> (items.Keys))
-				if (p < currentItem - 1 || p > currentItem + 1 || p >= n) {
-					Vm.Call (adapter!, "destroyItem", "(Landroid/view/ViewGroup;ILjava/lang/Object;)V", this, p, items [p]);
-					items.Remove (p);
-				}
+				if (p < currentItem - 1 || p > currentItem + 1 || p >= n)
+					destroy (p);
 			for (int p = currentItem - 1; p <= currentItem + 1; p++)
 				if (p >= 0 && p < n && !items.ContainsKey (p))
 					items [p] = Vm.Call<java.lang.Object> (adapter!, "instantiateItem", "(Landroid/view/ViewGroup;I)Ljava/lang/Object;", this, p);

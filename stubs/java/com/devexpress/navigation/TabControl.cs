@@ -51,7 +51,7 @@ namespace com.devexpress.navigation {
 		Position position = Position.Top;
 		float panelWidth = 96, panelHeight = 48, panelMinWidth = 0, panelMaxWidth = float.MaxValue, panelMinHeight = 0, panelMaxHeight = float.MaxValue;
 		int indicatorScrollAlignment, scrollDirection, selected = -1;
-		bool loopEnabled, swipeEnabled = true, scrollAnimationEnabled = true;
+		bool loopEnabled, scrollAnimationEnabled = true;
 
 		public TabControl (Context? context) : base (context)
 		{
@@ -116,8 +116,8 @@ namespace com.devexpress.navigation {
 		public void setScrollDirection (int orientation) => scrollDirection = orientation;
 		public bool getLoopEnabled () => loopEnabled;
 		public void setLoopEnabled (bool loopEnabled) => this.loopEnabled = loopEnabled;
-		public bool getSwipeEnabled () => swipeEnabled;
-		public void setSwipeEnabled (bool swipeEnabled) { this.swipeEnabled = swipeEnabled; pager.viewPager.setSwipeEnabled (swipeEnabled); }
+		public bool getSwipeEnabled () => pager.viewPager.swipeEnabled;
+		public void setSwipeEnabled (bool swipeEnabled) => pager.viewPager.setSwipeEnabled (swipeEnabled);
 		public bool getScrollAnimationEnabled () => scrollAnimationEnabled;
 		public void setScrollAnimationEnabled (bool animateScrollEnabled) => scrollAnimationEnabled = animateScrollEnabled;
 

@@ -184,7 +184,7 @@ namespace com.devexpress.navigation.navigationdrawer {
 		protected override void onLayout (bool changed, int l, int t, int r, int b)
 		{
 			var sizes = new [] { headerHeight, contentHeight, footerHeight };
-			var heights = new List<int> ();
+			var heights = new int [3];
 			int used = 0;
 			float weights = 0;
 			for (int i = 0; i < 3; i++) {
@@ -196,18 +196,19 @@ namespace com.devexpress.navigation.navigationdrawer {
 					continue;
 				}
 				sections [i]!.measure (makeMeasureSpec (r - l, AT_MOST), UNSPECIFIED);
-				int h = DrawerSizeCalculator.correctItemSize (px.isAuto () ? sections [i]!.getMeasuredHeight () : px.getSize (), px.getMinSize (), px.getMaxSize ());
-				used += h;
+				heights [i] = DrawerSizeCalculator.correctItemSize (px.isAuto () ? sections [i]!.getMeasuredHeight () : px.getSize (), px.getMinSize (), px.getMaxSize ());
+				used += heights [i];
 			}
+			var laid = new List<int> ();
 			for (int i = 0; i < 3; i++) {
 				if (sections [i] == null)
 					continue;
 				var px = sizeConverter.toPixels (sizes [i]);
-				heights.Add (px.isStar ()
-					? DrawerSizeCalculator.correctItemSize ((int) (System.Math.Max (0, b - t - used) * sizes [i].getSize () / weights), px.getMinSize (), px.getMaxSize ())
-					: DrawerSizeCalculator.correctItemSize (px.isAuto () ? sections [i]!.getMeasuredHeight () : px.getSize (), px.getMinSize (), px.getMaxSize ()));
+				if (px.isStar ())
+					heights [i] = DrawerSizeCalculator.correctItemSize ((int) (System.Math.Max (0, b - t - used) * sizes [i].getSize () / weights), px.getMinSize (), px.getMaxSize ());
+				laid.Add (heights [i]);
 			}
-			inner.heights = heights.ToArray ();
+			inner.heights = laid.ToArray ();
 			inner.layout (0, 0, r - l, b - t);
 		}
 

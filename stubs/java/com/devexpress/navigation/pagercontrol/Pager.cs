@@ -13,7 +13,7 @@ namespace com.devexpress.navigation.pagercontrol {
 	}
 
 	public class DXViewPager : ViewPager {
-		bool swipeEnabled = true;
+		internal bool swipeEnabled = true;
 		public DXViewPager (Context? context) : base (context) { }
 		public DXViewPager (Context? context, AttributeSet? attrs) : base (context) { }
 
