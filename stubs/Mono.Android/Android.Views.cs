@@ -48,9 +48,9 @@ namespace Android.Graphics {
 	public class Canvas : Java.Lang.Object {
 		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public Canvas () : base (Vm.Handle (new android.graphics.Canvas ()), JniHandleOwnership.TransferLocalRef) { }
-		// what was drawn, in order: kind ("rect", "gradient"), bounds and colours
-		public IReadOnlyList<(string Kind, float Left, float Top, float Right, float Bottom, int Color, int EndColor)> Operations =>
-			((android.graphics.Canvas) Vm.Target (Handle)!).ops.Select (o => (o.kind, o.left, o.top, o.right, o.bottom, o.color, o.endColor)).ToList ();
+		// what was drawn, in order: kind ("rect", "gradient"), bounds, colours and a gradient's blur radius
+		public IReadOnlyList<(string Kind, float Left, float Top, float Right, float Bottom, int Color, int EndColor, int Radius)> Operations =>
+			((android.graphics.Canvas) Vm.Target (Handle)!).ops.Select (o => (o.kind, o.left, o.top, o.right, o.bottom, o.color, o.endColor, o.radius)).ToList ();
 	}
 }
 
@@ -77,9 +77,10 @@ namespace Android.Views {
 		public ViewGroup? Parent => (ViewGroup?) Vm.GetObject (Vm.Handle (J.getParent ()), typeof (ViewGroup));
 		public void SetMinimumWidth (int minWidth) => J.minWidth = minWidth;
 		public void SetMinimumHeight (int minHeight) => J.minHeight = minHeight;
-		// the window's layout pass, a tap and a draw, as the host does them
+		// the window's layout pass, a tap, a swipe (a drag by dx, dy, released with this velocity in px/s) and a draw, as the host does them
 		public void Layout (int l, int t, int r, int b) => J.layout (l, t, r, b);
 		public bool PerformClick () => J.performClick ();
+		public void Swipe (int dx, int dy, float xvel, float yvel) => J.swipe (dx, dy, xvel, yvel);
 		public void Draw (Android.Graphics.Canvas canvas) => J.draw ((android.graphics.Canvas) Vm.Target (canvas.Handle)!);
 	}
 

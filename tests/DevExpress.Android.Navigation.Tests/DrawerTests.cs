@@ -111,7 +111,7 @@ public class DrawerViewTests
 	[Fact]
 	public void DrawingShowsScrimBackgroundAndShadowOnlyWhenOpen_SectionsRaiseNativeDraw ()
 	{
-		var (view, _, drawer, _) = Create (v => { v.ScrimColor = unchecked ((int) 0xFF000000); v.ScrimOpacity = 0.4f; v.DrawerBackgroundColor = 0x112233; });
+		var (view, _, drawer, _) = Create (v => { v.ScrimColor = unchecked ((int) 0xFF000000); v.ScrimOpacity = 0.4f; v.DrawerBackgroundColor = 0x112233; v.DrawerShadowRadius = 6; });
 		var drawn = new List<View> ();
 		((DrawerInnerContainer) ((ViewGroup) Panel (view)).GetChildAt (0)!).NativeDraw += (s, e) => drawn.Add (e.P1);
 		var closed = new Canvas ();
@@ -122,8 +122,75 @@ public class DrawerViewTests
 		view.Draw (open);
 		Assert.Contains ((0f, 0f, 1080f, 1920f, 0x66000000), open.Operations.Select (o => (o.Left, o.Top, o.Right, o.Bottom, o.Color)));
 		Assert.Contains ((0f, 600f, 0x112233), open.Operations.Select (o => (o.Left, o.Right, o.Color)));
-		Assert.Contains (open.Operations, o => o.Kind == "gradient" && o.Left == 600 && o.Right == 608);
+		Assert.Contains (open.Operations, o => o.Kind == "gradient" && o.Left == 600 && o.Right == 608 && o.Radius == 6);
 		Assert.Equal (new [] { drawer, drawer }, drawn);
+	}
+}
+
+public class DrawerAtDensityOneAndAHalfTests
+{
+	// a DrawerView at density 1.5 whose drawer content is `width` px wide, laid out at 720x1280
+	static (DrawerView, DrawerViewAdapter, List<bool> states) Create (TabSize size, int width, bool withAdapter = true)
+	{
+		var context = new Context (1.5f);
+		var adapter = new DrawerViewAdapter ();
+		adapter.SetDrawerContent (Content (width));
+		var view = new DrawerView (context) { DrawerWidth = size, Adapter = withAdapter ? adapter : null };
+		var states = new List<bool> ();
+		view.DrawerStateChanged += (s, e) => states.Add (e.P0);
+		view.Layout (0, 0, 720, 1280);
+		return (view, adapter, states);
+	}
+
+	static View Content (int width)
+	{
+		var view = new View (new Context (1.5f));
+		view.SetMinimumWidth (width);
+		return view;
+	}
+
+	static (int, int) Panel (DrawerView view) => (view.GetChildAt (1)!.Left, view.GetChildAt (1)!.Right);
+
+	[Fact]
+	public void AnAutoPanelTakesItsContentsNewWidth ()
+	{
+		var (view, adapter, _) = Create (TabSize.Auto (), 280);
+		Assert.Equal ((-280, 0), Panel (view));
+		adapter.SetDrawerContent (Content (330));
+		view.Layout (0, 0, 720, 1280);
+		Assert.Equal ((-330, 0), Panel (view));
+		view.IsOpened = true;
+		Assert.Equal ((0, 330), Panel (view));
+		var (late, lateAdapter, _) = Create (TabSize.Auto (), 200, withAdapter: false);
+		late.IsOpened = true;
+		late.Adapter = lateAdapter;
+		late.Layout (0, 0, 720, 1280);
+		Assert.Equal ((0, 200), Panel (late));
+	}
+
+	[Fact]
+	public void ASwipePastHalfOpens_AFlingBackCloses_NoneWhileGesturesAreOff ()
+	{
+		var (view, _, states) = Create (TabSize.Fixed (160), 0);
+		view.Swipe (100, 0, 0, 0);
+		Assert.False (view.IsOpened);
+		view.Swipe (200, 0, 0, 0);
+		Assert.Equal ((0, 240), Panel (view));
+		view.Swipe (-30, 0, -1000, 0);
+		Assert.Equal ((-240, 0), Panel (view));
+		Assert.Equal (new [] { true, false }, states);
+		view.AreGesturesEnabled = false;
+		view.Swipe (200, 0, 0, 0);
+		Assert.Equal ((-240, 0), Panel (view));
+		Assert.Equal (2, states.Count);
+	}
+
+	[Fact]
+	public void DpBecomePixelsRoundingAHalfUpAsJavaDoes ()
+	{
+		var (view, _, _) = Create (TabSize.Fixed (3), 0);
+		view.IsOpened = true;
+		Assert.Equal ((0, 5), Panel (view));
 	}
 }
 

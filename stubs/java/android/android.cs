@@ -44,8 +44,8 @@ namespace android.graphics {
 		public sealed class Op {
 			public string kind = "";
 			public float left, top, right, bottom;
-			public int color, endColor;
-			public Op (string kind, float l, float t, float r, float b, int color, int endColor) { this.kind = kind; left = l; top = t; right = r; bottom = b; this.color = color; this.endColor = endColor; }
+			public int color, endColor, radius;
+			public Op (string kind, float l, float t, float r, float b, int color, int endColor, int radius) { this.kind = kind; left = l; top = t; right = r; bottom = b; this.color = color; this.endColor = endColor; this.radius = radius; }
 		}
 		public readonly List<Op> ops = new List<Op> ();
 		readonly Stack<(float, float)> saved = new Stack<(float, float)> ();
@@ -53,8 +53,9 @@ namespace android.graphics {
 		public void save () => saved.Push ((dx, dy));
 		public void restore () => (dx, dy) = saved.Pop ();
 		public void translate (float x, float y) { dx += x; dy += y; }
-		public void drawRect (float l, float t, float r, float b, int color) => ops.Add (new Op ("rect", l + dx, t + dy, r + dx, b + dy, color, color));
-		public void drawGradient (float l, float t, float r, float b, int startColor, int endColor) => ops.Add (new Op ("gradient", l + dx, t + dy, r + dx, b + dy, startColor, endColor));
+		public void drawRect (float l, float t, float r, float b, int color) => ops.Add (new Op ("rect", l + dx, t + dy, r + dx, b + dy, color, color, 0));
+		// a band fading from startColor to endColor, its edge blurred by radius (as a Paint's shadow layer would be)
+		public void drawGradient (float l, float t, float r, float b, int startColor, int endColor, int radius) => ops.Add (new Op ("gradient", l + dx, t + dy, r + dx, b + dy, startColor, endColor, radius));
 	}
 }
 
@@ -118,6 +119,9 @@ namespace android.view {
 			if (getWidth () > 0 || getHeight () > 0)
 				layout (left, top, right, bottom);
 		}
+
+		// the host's swipe on this view: a drag by (dx, dy) released at (xvel, yvel) px/s; a view that takes drags overrides it
+		public virtual void swipe (int dx, int dy, float xvel, float yvel) { }
 
 		public bool performClick ()
 		{

@@ -48,6 +48,15 @@ namespace java.lang {
 		}
 	}
 
+	public static class Math {
+		// the closest int, a half rounded up (so -2.5 is -2, unlike C#'s Math.Round, which rounds a half to even); NaN is 0
+		public static int round (float a)
+		{
+			float f = global::System.MathF.Floor (a);
+			return (int) (a - f >= 0.5f ? f + 1 : f);
+		}
+	}
+
 	public class IllegalArgumentException : global::System.ArgumentException {
 		public IllegalArgumentException (string message) : base (message) { }
 	}

@@ -133,6 +133,9 @@ namespace com.devexpress.navigation {
 		public void removeOnDrawerStateChangedListener (java.lang.Object listener) => listeners.remove (listener);
 		public void clearOnDrawerStateChangedListener () => listeners.clear ();
 
+		// the host's swipe is a drag of the strategy's draggable view, taken while gestures are enabled
+		public override void swipe (int dx, int dy, float xvel, float yvel) => dragHelper.drag (strategy.getDraggableView (), dx, dy, xvel, yvel);
+
 		// the drawer's size for this view port, then both views where the strategy puts them
 		protected override void onLayout (bool changed, int l, int t, int r, int b)
 		{
@@ -147,12 +150,12 @@ namespace com.devexpress.navigation {
 			float visible = strategy.getDrawerVisibleRegion ();
 			drawChild (canvas, contentView, 0);
 			if (isScrimEnabled && visible > 0) {
-				int alpha = (int) System.Math.Round (((scrimColor >> 24) & 0xff) * scrimOpacity * visible);
+				int alpha = java.lang.Math.round (((scrimColor >> 24) & 0xff) * scrimOpacity * visible);
 				canvas.drawRect (0, 0, getWidth (), getHeight (), (alpha << 24) | (scrimColor & 0xffffff));
 			}
 			canvas.drawRect (drawer.getLeft (), drawer.getTop (), drawer.getRight (), drawer.getBottom (), drawerBackgroundColor);
 			if (isDrawerShadowVisible && visible > 0)
-				ShadowDrawer.drawHeaderPanelShadow (canvas, (int) System.Math.Round (drawerShadowHeight * getDensity ()), (int) drawerShadowRadius, drawer, position, drawerShadowColor);
+				ShadowDrawer.drawHeaderPanelShadow (canvas, java.lang.Math.round (drawerShadowHeight * getDensity ()), (int) drawerShadowRadius, drawer, position, drawerShadowColor);
 			drawChild (canvas, drawer, 0);
 		}
 

@@ -184,7 +184,7 @@ namespace com.devexpress.navigation {
 		{
 			bool h = position != Position.Left && position != Position.Right;
 			float v = h ? System.Math.Max (panelMinHeight, System.Math.Min (panelHeight, panelMaxHeight)) : System.Math.Max (panelMinWidth, System.Math.Min (panelWidth, panelMaxWidth));
-			return (int) System.Math.Round (v * getDensity ());
+			return java.lang.Math.round (v * getDensity ());
 		}
 
 		// the header panel on its side, the pager in the rest
@@ -223,7 +223,7 @@ namespace com.devexpress.navigation {
 		{
 			canvas.drawRect (tabsView.getLeft (), tabsView.getTop (), tabsView.getRight (), tabsView.getBottom (), appearance.getHeaderPanelBackgroundColor ());
 			if (appearance.getHeaderPanelShadowVisibility ())
-				ShadowDrawer.drawHeaderPanelShadow (canvas, (int) System.Math.Round (appearance.getHeaderPanelShadowHeight () * getDensity ()),
+				ShadowDrawer.drawHeaderPanelShadow (canvas, java.lang.Math.round (appearance.getHeaderPanelShadowHeight () * getDensity ()),
 					appearance.getHeaderPanelShadowRadius (), tabsView, position, appearance.getHeaderPanelShadowColorStart ());
 			if (appearance.getHeaderIndicatorVisibility () && selected >= 0) {
 				var items = new java.util.ArrayList ();

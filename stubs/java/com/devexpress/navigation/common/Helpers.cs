@@ -5,15 +5,15 @@ using com.devexpress.navigation.tabcontrol;
 
 namespace com.devexpress.navigation.common {
 	public class ShadowDrawer : java.lang.Object {
-		// a band shadowSize deep along the side of `view` that `position` names, fading from color to the shadow's end colour
+		// a band shadowSize deep along the side of `view` that `position` names, fading from color to the shadow's end colour, blurred by shadowRadius
 		public static void drawHeaderPanelShadow (Canvas canvas, int shadowSize, int shadowRadius, View view, Position position, int color)
 		{
 			int l = view.getLeft (), t = view.getTop (), r = view.getRight (), b = view.getBottom ();
 			int end = TabControlAppearance.DEFAULT_SHADOW_COLOR_END;
-			if (position == Position.Bottom) canvas.drawGradient (l, t - shadowSize, r, t, end, color);
-			else if (position == Position.Left) canvas.drawGradient (r, t, r + shadowSize, b, color, end);
-			else if (position == Position.Right) canvas.drawGradient (l - shadowSize, t, l, b, end, color);
-			else canvas.drawGradient (l, b, r, b + shadowSize, color, end);
+			if (position == Position.Bottom) canvas.drawGradient (l, t - shadowSize, r, t, end, color, shadowRadius);
+			else if (position == Position.Left) canvas.drawGradient (r, t, r + shadowSize, b, color, end, shadowRadius);
+			else if (position == Position.Right) canvas.drawGradient (l - shadowSize, t, l, b, end, color, shadowRadius);
+			else canvas.drawGradient (l, b, r, b + shadowSize, color, end, shadowRadius);
 		}
 	}
 

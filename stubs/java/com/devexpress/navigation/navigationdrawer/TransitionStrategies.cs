@@ -18,7 +18,7 @@ namespace com.devexpress.navigation.navigationdrawer.transitionstrategy {
 		readonly java.lang.Object sizeCalculator;
 		readonly java.util.ArrayList listeners;
 		java.lang.Object? sidePanelController, parentContentController;
-		int viewPortWidth = -1, viewPortHeight = -1;
+		int viewPortWidth = -1, viewPortHeight = -1, sidePanelSize = -1;
 		bool open;
 		DrawerState state;
 
@@ -48,15 +48,15 @@ namespace com.devexpress.navigation.navigationdrawer.transitionstrategy {
 			createController (sidePanel, sidePanelWidth, sidePanelWidth, viewPort);
 		protected abstract BaseTransitionController createParentContentRect (Rect viewPort, int sidePanelWidth);
 
-		// the controllers anew whenever the drawer view's size has changed; the side panel's size comes from the size calculator
+		// the controllers anew whenever the drawer view's size or the side panel's, which comes from the size calculator, has changed
 		java.lang.Object controller (bool panel)
 		{
 			int w = drawerView.getWidth (), h = drawerView.getHeight ();
-			if (sidePanelController == null || w != viewPortWidth || h != viewPortHeight) {
-				viewPortWidth = w; viewPortHeight = h;
+			bool horizontal = isHorizontal ();
+			int size = Vm.Call<int> (sizeCalculator, "calculateSize", "(II)I", horizontal ? sidePanel.getMeasuredWidth () : sidePanel.getMeasuredHeight (), horizontal ? w : h);
+			if (sidePanelController == null || w != viewPortWidth || h != viewPortHeight || size != sidePanelSize) {
+				viewPortWidth = w; viewPortHeight = h; sidePanelSize = size;
 				var viewPort = new Rect (0, 0, w, h);
-				bool horizontal = isHorizontal ();
-				int size = Vm.Call<int> (sizeCalculator, "calculateSize", "(II)I", horizontal ? sidePanel.getMeasuredWidth () : sidePanel.getMeasuredHeight (), horizontal ? w : h);
 				sidePanelController = Vm.Call<java.lang.Object> (this, "createSidePanelRect", CONTROLLER_SIG, viewPort, size);
 				parentContentController = Vm.Call<java.lang.Object> (this, "createParentContentRect", CONTROLLER_SIG, viewPort, size);
 			}
@@ -87,7 +87,7 @@ namespace com.devexpress.navigation.navigationdrawer.transitionstrategy {
 			var content = controller (false);
 			Rect closed = Vm.Call<Rect> (content, "getClosedRect", RECT_SIG), opened = Vm.Call<Rect> (content, "getOpenedRect", RECT_SIG);
 			float share = getDrawerVisibleRegion ();
-			int dx = (int) System.Math.Round ((opened.left - closed.left) * share), dy = (int) System.Math.Round ((opened.top - closed.top) * share);
+			int dx = java.lang.Math.round ((opened.left - closed.left) * share), dy = java.lang.Math.round ((opened.top - closed.top) * share);
 			parentView.layout (closed.left + dx, closed.top + dy, closed.right + dx, closed.bottom + dy);
 		}
 

@@ -6,7 +6,7 @@ namespace com.devexpress.navigation.tabs.utils {
 		readonly float density;
 		public SizeConverter (global::android.content.Context context) { density = context.density; }
 
-		public int toPixels (float dp) => dp >= TabSize.UNBOUNDED ? int.MaxValue : (int) System.Math.Round (dp * density);
+		public int toPixels (float dp) => dp >= TabSize.UNBOUNDED ? int.MaxValue : java.lang.Math.round (dp * density);
 
 		// a Star size's size is a weight, and stays one
 		public TabSizeInPixels toPixels (TabSize size) =>

@@ -101,7 +101,7 @@ namespace com.devexpress.navigation {
 			float pos = (h ? padding.getLeft () : padding.getTop ()) + indent + (contentAlignment == 0 ? 0 : System.Math.Max (0, length - total) / (contentAlignment == 1 ? 2 : 1));
 			float c0 = h ? padding.getTop () : padding.getLeft (), c1 = (h ? (b - t) / d - padding.getBottom () : (r - l) / d - padding.getRight ());
 			for (int i = 0; i < items.Count; i++) {
-				int a = (int) System.Math.Round (pos * d), e = (int) System.Math.Round ((pos + sizes [i]) * d);
+				int a = java.lang.Math.round (pos * d), e = java.lang.Math.round ((pos + sizes [i]) * d);
 				if (h) items [i].layout (a, (int) (c0 * d), e, (int) (c1 * d));
 				else items [i].layout ((int) (c0 * d), a, (int) (c1 * d), e);
 				pos += sizes [i] + spacing;

@@ -24,7 +24,7 @@ namespace com.devexpress.navigation.tabs.utils.calculators {
 			bool h = tabsView.isHorizontal ();
 			int from = start (items [position], h);
 			int to = position + 1 < items.Count ? start (items [position + 1], h) : from;
-			offset = from + (int) System.Math.Round ((to - from) * positionOffset);
+			offset = from + java.lang.Math.round ((to - from) * positionOffset);
 		}
 
 		public int getIndicatorOffset () => offset;
@@ -37,7 +37,7 @@ namespace com.devexpress.navigation.tabs.utils.calculators {
 			bool h = position != Position.Left && position != Position.Right;
 			int a = length ((TabItemView) list.get (this.position)!, h);
 			int b = this.position + 1 < list.size () ? length ((TabItemView) list.get (this.position + 1)!, h) : a;
-			return a + (int) System.Math.Round ((b - a) * positionOffset);
+			return a + java.lang.Math.round ((b - a) * positionOffset);
 		}
 	}
 }
