@@ -113,8 +113,8 @@ namespace AndroidX.ViewPager.Widget {
 		androidx.viewpager.widget.ViewPager J => (androidx.viewpager.widget.ViewPager) Vm.Target (Handle)!;
 		public int CurrentItem => J.getCurrentItem ();
 		public PagerAdapter? Adapter => (PagerAdapter?) Vm.GetObject (Vm.Handle (J.getAdapter ()), typeof (PagerAdapter));
-		// a drag that the host passes on: from x to x + dx, released with this velocity (px/s)
-		public void Swipe (float dx, float velocity) => J.swipe (dx, velocity);
+		// a drag that the host passes on: by `distance` along the pages' axis, released with this velocity (px/s)
+		public void Swipe (float distance, float velocity) => J.swipe (distance, velocity);
 	}
 
 	[Register ("androidx/viewpager/widget/PagerAdapter", DoNotGenerateAcw = true)]

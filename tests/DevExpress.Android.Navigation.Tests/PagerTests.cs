@@ -76,4 +76,33 @@ public class PagerTests
 		tabs.Layout (0, 0, 1080, 1920);
 		Assert.Equal (0, adapter.Pages [tabs.SelectedItemIndex].Left);
 	}
+
+	[Fact]
+	public void ASwipePastEitherEndWrapsRoundWhileLooping_OtherwiseStays ()
+	{
+		var (tabs, adapter, events, _, viewPager) = Create ();
+		tabs.Layout (0, 0, 1080, 1920);
+		tabs.LoopEnabled = true;
+		viewPager.Swipe (300, 2000);
+		Assert.Equal (2, tabs.SelectedItemIndex);
+		Assert.Equal (0, adapter.Pages [2].Left);
+		tabs.LoopEnabled = false;
+		viewPager.Swipe (-300, -2000);
+		Assert.Equal (2, viewPager.CurrentItem);
+		Assert.Equal (new [] { "0 -> 2" }, events);
+	}
+
+	[Fact]
+	public void AVerticalScrollDirectionLaysThePagesOutAndSwipesAlongY ()
+	{
+		var (tabs, adapter, _, _, viewPager) = Create ();
+		tabs.ScrollDirection = 1;
+		tabs.Layout (0, 0, 1080, 1920);
+		Assert.Equal ((0, adapter.Pages [0].Bottom), (adapter.Pages [1].Left, adapter.Pages [1].Top));
+		viewPager.Swipe (-600, 0);
+		Assert.Equal (0, viewPager.CurrentItem);
+		viewPager.Swipe (-1000, 0);
+		Assert.Equal (1, tabs.SelectedItemIndex);
+		Assert.Equal (0, adapter.Pages [1].Top);
+	}
 }

@@ -1,4 +1,5 @@
 using Android.Content;
+using Android.Graphics;
 using Android.Views;
 using DevExpress.Android.Navigation.Common;
 using DevExpress.Android.Navigation.Tabcontrol;
@@ -140,5 +141,79 @@ public class TabControlTests
 		Assert.True (h1.Height > 0);
 		var page = tabs.GetChildAt (0)!;
 		Assert.Equal ((100, 1080), (page.Left, page.Right));
+	}
+
+	[Fact]
+	public void HeadersFollowTheirModelsAtOnce_OldModelsAreLetGo ()
+	{
+		var (tabs, _, _) = Create ();
+		tabs.HeaderSettings.ItemHeaderWidth = TabSize.Auto ();
+		tabs.Layout (0, 0, 720, 1280);
+		int right = Header (tabs, 0).Right;
+		tabs.SelectedItem.Text = "Mail and more";
+		Assert.True (Header (tabs, 0).Right > right);
+		Assert.Equal (Header (tabs, 0).Right, Header (tabs, 1).Left);
+		tabs.HeaderSettings.ItemHeaderWidth = TabSize.Fixed (100);
+		Assert.Equal ((100, 200), (Header (tabs, 1).Left, Header (tabs, 1).Right));
+		var old = tabs.SelectedItem;
+		tabs.Adapter = new TabsAdapter (new Context (), "Notes");
+		Assert.Null (old.CommonSettings);
+	}
+
+	[Fact]
+	public void AnItemsChangeThatSelectsAnotherTabIsHeard_OneThatShiftsTheSelectedTabIsNot ()
+	{
+		var (tabs, adapter, events) = Create ();
+		tabs.SelectedItemIndex = 2;
+		adapter.RemoveAt (2);
+		Assert.Equal ("Calendar", tabs.SelectedItem.Text);
+		adapter.RemoveAt (0);
+		Assert.Equal (0, tabs.SelectedItemIndex);
+		adapter.RemoveAt (0);
+		Assert.Equal (-1, tabs.SelectedItemIndex);
+		adapter.Add (new Context (), "Notes");
+		Assert.Equal (new [] { "0 -> 2", "2 -> 1", "-1 -> 0" }, events);
+	}
+
+	// six headers 150 dp wide at density 2 on a panel 720 px wide: 1800 px of headers
+	[Theory]
+	[InlineData (0, 0, 120)]     // at the start, but no further than the last header's end allows
+	[InlineData (1, 0, 210)]     // centred
+	[InlineData (2, 0, 420)]     // at the end
+	[InlineData (0, 20, 40)]     // at the start, the panel's indent from its edge
+	public void HeadersLongerThanThePanelScrollTheSelectedOneIntoView (int alignment, float indent, int left)
+	{
+		var context = new Context (2f);
+		var tabs = new TabControl (context) { Adapter = new TabsAdapter (context, "1", "2", "3", "4", "5", "6"), IndicatorScrollAlignment = alignment };
+		tabs.HeaderSettings.ItemHeaderWidth = TabSize.Fixed (150);
+		tabs.Appearance.HeaderPanelIndent = indent;
+		tabs.Layout (0, 0, 720, 1280);
+		Assert.Equal (indent * 2, Header (tabs, 0).Left);
+		tabs.SelectedItemIndex = indent > 0 ? 1 : 4;
+		var selected = Header (tabs, tabs.SelectedItemIndex);
+		Assert.Equal ((left, left + 300), (selected.Left, selected.Right));
+		Assert.True (Header (tabs, 0).Left < 0);
+		var canvas = new Canvas ();
+		tabs.Draw (canvas);
+		Assert.Contains (canvas.Operations, o => o.Color == tabs.Appearance.HeaderIndicatorColor && o.Left == left && o.Right == left + 300);
+	}
+
+	[Fact]
+	public void AVisibleBorderRunsAlongThePanelsEdgeNextToThePages ()
+	{
+		var (tabs, _, _) = Create ();
+		tabs.Appearance.HeaderPanelBorderColor = 0x123456;
+		tabs.Appearance.HeaderPanelBorderHeight = 2;
+		tabs.Layout (0, 0, 720, 1280);
+		var canvas = new Canvas ();
+		tabs.Draw (canvas);
+		Assert.DoesNotContain (canvas.Operations, o => o.Color == 0x123456);
+		tabs.Appearance.HeaderPanelBorderVisibility = true;
+		foreach (var (position, border) in new [] { (Position.Top, (0f, 46f, 720f, 48f)), (Position.Bottom, (0f, 1232f, 720f, 1234f)), (Position.Right, (624f, 0f, 626f, 1280f)) }) {
+			tabs.HeaderPanelPosition = position;
+			canvas = new Canvas ();
+			tabs.Draw (canvas);
+			Assert.Contains (border, canvas.Operations.Where (o => o.Color == 0x123456).Select (o => (o.Left, o.Top, o.Right, o.Bottom)));
+		}
 	}
 }

@@ -114,9 +114,12 @@ namespace android.view {
 			setMeasuredDimension (resolveSize (minWidth, widthSpec), resolveSize (minHeight, heightSpec));
 		protected void setMeasuredDimension (int w, int h) { measuredWidth = w; measuredHeight = h; }
 
+		// as on a device, the request climbs to the root of the view tree, whose layout pass lays every view in it out again
 		public void requestLayout ()
 		{
-			if (getWidth () > 0 || getHeight () > 0)
+			if (parent != null)
+				parent.requestLayout ();
+			else if (getWidth () > 0 || getHeight () > 0)
 				layout (left, top, right, bottom);
 		}
 

@@ -19,7 +19,7 @@ namespace androidx.viewpager.widget {
 		public void notifyDataSetChanged () => observer?.dataSetChanged ();
 	}
 
-	// shows the adapter's page at the current item over its whole bounds; the pages beside it are kept too
+	// shows the adapter's page at the current item over its whole bounds; the pages beside it are kept too, along its axis
 	public class ViewPager : ViewGroup {
 		public const float MIN_FLING_VELOCITY = 400f;
 		public interface OnPageChangeListener {
@@ -107,28 +107,36 @@ namespace androidx.viewpager.widget {
 
 		protected override void onLayout (bool changed, int l, int t, int r, int b)
 		{
+			bool vertical = isVertical ();
 			for (int i = 0; i < getChildCount (); i++) {
 				var c = getChildAt (i);
 				int page = -1;
 				foreach (var kv in items)
 					if (Vm.Call<bool> (adapter!, "isViewFromObject", "(Landroid/view/View;Ljava/lang/Object;)Z", c, kv.Value))
 						page = kv.Key;
-				int off = (page - currentItem) * (r - l);
-				c.layout (off, 0, off + r - l, b - t);
+				int off = (page - currentItem) * (vertical ? b - t : r - l);
+				if (vertical)
+					c.layout (0, off, r - l, off + b - t);
+				else
+					c.layout (off, 0, off + r - l, b - t);
 			}
 		}
 
 		protected virtual bool canSwipe () => true;
+		// the axis along which the pages lie and a swipe moves them: androidx's own pager is horizontal
+		protected virtual bool isVertical () => false;
+		// the page that a move to the position beside the current one shows: androidx's own pager shows that position
+		protected internal virtual int mapPosition (int position) => position;
 
-		// a horizontal drag by dx released at velocity: a fling or more than half a page moves one page
-		public void swipe (float dx, float velocity)
+		// a drag by `distance` along the pages' axis released at velocity: a fling or more than half a page moves one page
+		public void swipe (float distance, float velocity)
 		{
 			if (!canSwipe ())
 				return;
-			float fling = System.Math.Abs (velocity) >= MIN_FLING_VELOCITY ? -velocity : -dx;
-			if (System.Math.Abs (velocity) < MIN_FLING_VELOCITY && System.Math.Abs (dx) < getWidth () / 2f)
+			float fling = System.Math.Abs (velocity) >= MIN_FLING_VELOCITY ? -velocity : -distance;
+			if (System.Math.Abs (velocity) < MIN_FLING_VELOCITY && System.Math.Abs (distance) < (isVertical () ? getHeight () : getWidth ()) / 2f)
 				return;
-			setCurrentItem (currentItem + (fling > 0 ? 1 : -1), true);
+			setCurrentItem (mapPosition (currentItem + (fling > 0 ? 1 : -1)), true);
 		}
 	}
 }

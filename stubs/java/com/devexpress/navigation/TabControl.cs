@@ -44,13 +44,13 @@ namespace com.devexpress.navigation {
 		readonly TabItemSettings headerSettings = new TabItemSettings ();
 		readonly TabsView tabsView;
 		readonly MyPagerControl pager;
-		readonly ActiveIndicatorScrollingCalculator indicator;
+		ActiveIndicatorScrollingCalculator indicator;
 		readonly Relay relay;
 		java.lang.Object? adapter;
 		TabControlAppearance appearance = new TabControlAppearance ();
 		Position position = Position.Top;
 		float panelWidth = 96, panelHeight = 48, panelMinWidth = 0, panelMaxWidth = float.MaxValue, panelMinHeight = 0, panelMaxHeight = float.MaxValue;
-		int indicatorScrollAlignment, scrollDirection, selected = -1;
+		int selected = -1;
 		bool loopEnabled, scrollAnimationEnabled = true;
 
 		public TabControl (Context? context) : base (context)
@@ -110,14 +110,15 @@ namespace com.devexpress.navigation {
 		public void setHeaderPanelMaxHeight (float maxHeight) { panelMaxHeight = maxHeight; requestLayout (); }
 		public int getHeaderPanelContentAlignment () => tabsView.contentAlignment;
 		public void setHeaderPanelContentAlignment (int alignment) { tabsView.contentAlignment = alignment; requestLayout (); }
-		public int getIndicatorScrollAlignment () => indicatorScrollAlignment;
-		public void setIndicatorScrollAlignment (int appearance) => indicatorScrollAlignment = appearance;
-		public int getScrollDirection () => scrollDirection;
-		public void setScrollDirection (int orientation) => scrollDirection = orientation;
+		public int getIndicatorScrollAlignment () => tabsView.scrollAlignment;
+		public void setIndicatorScrollAlignment (int appearance) { tabsView.scrollAlignment = appearance; requestLayout (); }
+		public int getScrollDirection () => pager.viewPager.orientation;
+		public void setScrollDirection (int orientation) { pager.viewPager.orientation = orientation; requestLayout (); }
 		public bool getLoopEnabled () => loopEnabled;
 		public void setLoopEnabled (bool loopEnabled) => this.loopEnabled = loopEnabled;
 		public bool getSwipeEnabled () => pager.viewPager.swipeEnabled;
 		public void setSwipeEnabled (bool swipeEnabled) => pager.viewPager.setSwipeEnabled (swipeEnabled);
+		// a smooth move of the pages and the headers, or an instant one; with no frame clock the stand-in settles both at once
 		public bool getScrollAnimationEnabled () => scrollAnimationEnabled;
 		public void setScrollAnimationEnabled (bool animateScrollEnabled) => scrollAnimationEnabled = animateScrollEnabled;
 
@@ -129,8 +130,23 @@ namespace com.devexpress.navigation {
 			int old = selected;
 			selected = index;
 			showPage ();
+			selectionMoved (old);
+		}
+
+		void selectionMoved (int old)
+		{
 			foreach (var l in selectedListeners.ToArray ())
-				Vm.Call (l, "onTabItemSelected", "(II)V", old, index);
+				Vm.Call (l, "onTabItemSelected", "(II)V", old, selected);
+		}
+
+		// the items changed: the selected tab, if still there, is at `index` now and stays silent; another tab selected at another index is heard
+		void itemsChanged (int index, bool tabKept)
+		{
+			int old = selected;
+			selected = index;
+			rebuild ();
+			if (!tabKept && selected >= 0 && selected != old)
+				selectionMoved (old);
 		}
 		public HeaderItemModel? getSelectedItem () => selected >= 0 && selected < models.Count ? models [selected] : null;
 		public void setSelectedItem (HeaderItemModel? item) => setSelectedItemIndex (item == null ? -1 : models.IndexOf (item));
@@ -153,9 +169,13 @@ namespace com.devexpress.navigation {
 				setSelectedItemIndex (index);
 		}
 
-		// headers and pages anew from the adapter
+		// headers and pages anew from the adapter; the old models are let go, unheard and no longer hearing the common settings
 		void rebuild ()
 		{
+			foreach (var v in tabsView.items ()) {
+				v.model.removeListener (v);
+				v.model.setCommonSettings (null);
+			}
 			models.Clear ();
 			tabsView.removeAllViews ();
 			int n = getItemsCount ();
@@ -199,6 +219,10 @@ namespace com.devexpress.navigation {
 			else if (position == Position.Left) { tabsView.layout (0, 0, p, h); pager.layout (p, 0, w, h); }
 			else if (position == Position.Right) { pager.layout (0, 0, w - p, h); tabsView.layout (w - p, 0, w, h); }
 			else { tabsView.layout (0, 0, w, p); pager.layout (0, p, w, h); }
+			// the headers scroll no nearer the panel's edge than its indent
+			int edge = java.lang.Math.round (tabsView.indent * getDensity ());
+			if (edge != indicator.edgeOffset)
+				indicator = new ActiveIndicatorScrollingCalculator (tabsView, edge);
 			indicator.update (selected, 0);
 		}
 
@@ -218,10 +242,19 @@ namespace com.devexpress.navigation {
 			return new Size (resolveSize (dw, widthMeasureSpec), resolveSize (dh, heightMeasureSpec));
 		}
 
-		// the panel's background, its shadow and the selection indicator
+		// the panel's background, its border along the edge next to the pages, its shadow and the selection indicator
 		protected override void onDraw (Canvas canvas)
 		{
-			canvas.drawRect (tabsView.getLeft (), tabsView.getTop (), tabsView.getRight (), tabsView.getBottom (), appearance.getHeaderPanelBackgroundColor ());
+			int l = tabsView.getLeft (), t = tabsView.getTop (), r = tabsView.getRight (), b = tabsView.getBottom ();
+			canvas.drawRect (l, t, r, b, appearance.getHeaderPanelBackgroundColor ());
+			if (appearance.getHeaderPanelBorderVisibility ()) {
+				float th = appearance.getHeaderPanelBorderHeight () * getDensity ();
+				int color = appearance.getHeaderPanelBorderColor ();
+				if (position == Position.Bottom) canvas.drawRect (l, t, r, t + th, color);
+				else if (position == Position.Left) canvas.drawRect (r - th, t, r, b, color);
+				else if (position == Position.Right) canvas.drawRect (l, t, l + th, b, color);
+				else canvas.drawRect (l, b - th, r, b, color);
+			}
 			if (appearance.getHeaderPanelShadowVisibility ())
 				ShadowDrawer.drawHeaderPanelShadow (canvas, java.lang.Math.round (appearance.getHeaderPanelShadowHeight () * getDensity ()),
 					appearance.getHeaderPanelShadowRadius (), tabsView, position, appearance.getHeaderPanelShadowColorStart ());
@@ -231,9 +264,9 @@ namespace com.devexpress.navigation {
 				int off = indicator.getIndicatorOffset (), len = indicator.getIndicatorLength (position, items);
 				float th = appearance.getHeaderIndicatorHeight () * getDensity ();
 				if (position == Position.Left || position == Position.Right)
-					canvas.drawRect (tabsView.getRight () - th, tabsView.getTop () + off, tabsView.getRight (), tabsView.getTop () + off + len, appearance.getHeaderIndicatorColor ());
+					canvas.drawRect (r - th, t + off, r, t + off + len, appearance.getHeaderIndicatorColor ());
 				else
-					canvas.drawRect (tabsView.getLeft () + off, tabsView.getBottom () - th, tabsView.getLeft () + off + len, tabsView.getBottom (), appearance.getHeaderIndicatorColor ());
+					canvas.drawRect (l + off, b - th, l + off + len, b, appearance.getHeaderIndicatorColor ());
 			}
 		}
 
@@ -241,8 +274,8 @@ namespace com.devexpress.navigation {
 			IPagePositionProvider, ViewPager.OnPageChangeListener {
 			readonly TabControl c;
 			public Relay (TabControl c) { this.c = c; }
-			public void onAddItem (int p0) { if (c.selected >= p0) c.selected++; c.rebuild (); }
-			public void onRemoveItem (int p0) { if (c.selected > p0) c.selected--; c.rebuild (); }
+			public void onAddItem (int p0) => c.itemsChanged (c.selected >= p0 ? c.selected + 1 : c.selected, c.selected >= 0);
+			public void onRemoveItem (int p0) => c.itemsChanged (c.selected > p0 ? c.selected - 1 : c.selected, c.selected != p0);
 			public void onSetItem (int p0) => c.rebuild ();
 			public void onClearItems () { c.selected = -1; c.rebuild (); }
 			public void onContentChanged (int p0) => c.rebuild ();

@@ -12,13 +12,19 @@ namespace com.devexpress.navigation.pagercontrol {
 		int getNewPosition (int p0);
 	}
 
+	// its pages lie along its orientation (0 horizontal, 1 vertical), and past either end the position provider maps where a move goes
 	public class DXViewPager : ViewPager {
 		internal bool swipeEnabled = true;
+		internal int orientation = global::android.widget.LinearLayout.HORIZONTAL;
+		internal java.lang.Object? positionProvider;
 		public DXViewPager (Context? context) : base (context) { }
 		public DXViewPager (Context? context, AttributeSet? attrs) : base (context) { }
 
 		public void setSwipeEnabled (bool enabled) => swipeEnabled = enabled;
 		protected override bool canSwipe () => swipeEnabled;
+		protected override bool isVertical () => orientation == global::android.widget.LinearLayout.VERTICAL;
+		protected internal override int mapPosition (int position) =>
+			positionProvider == null ? position : Vm.Call<int> (positionProvider, "getNewPosition", "(I)I", position);
 	}
 
 	// the page at a position is the adapter's view (or fragment) at the index that the position provider maps it to
@@ -60,7 +66,6 @@ namespace com.devexpress.navigation.pagercontrol {
 	public class MyPagerControl : global::android.widget.LinearLayout {
 		internal readonly DXViewPager viewPager;
 		readonly ResetFlag resetFlag = new ResetFlag ();
-		java.lang.Object? positionProvider;
 
 		public MyPagerControl (Context? context) : base (context)
 		{
@@ -73,18 +78,13 @@ namespace com.devexpress.navigation.pagercontrol {
 
 		internal void setAdapter (java.lang.Object? baseAdapter, java.lang.Object positionProvider)
 		{
-			this.positionProvider = positionProvider;
+			viewPager.positionProvider = positionProvider;
 			viewPager.setAdapter (baseAdapter == null ? null : new InternalPagerControlAdapter (baseAdapter, positionProvider, resetFlag));
 		}
 
 		// the position provider maps the page beside the current one; past the ends the view pager keeps its page
-		public void moveToNextPage () => moveTo (viewPager.getCurrentItem () + 1);
-		public void moveToPrevPage () => moveTo (viewPager.getCurrentItem () - 1);
-		void moveTo (int position)
-		{
-			if (positionProvider != null)
-				viewPager.setCurrentItem (Vm.Call<int> (positionProvider, "getNewPosition", "(I)I", position));
-		}
+		public void moveToNextPage () => viewPager.setCurrentItem (viewPager.mapPosition (viewPager.getCurrentItem () + 1));
+		public void moveToPrevPage () => viewPager.setCurrentItem (viewPager.mapPosition (viewPager.getCurrentItem () - 1));
 
 		// the items changed: every page is built anew
 		public void recreateLayout ()

@@ -1,13 +1,16 @@
 // Stand-in for the Java side of com.devexpress.navigation.TabsView, tabs.views.TabItemView and tabs.models.CancelEventArgs:
-// the header panel holds one TabItemView per header model, laid out along the panel by each item's actual TabSize.
+// the header panel holds one TabItemView per header model, laid out along the panel by each item's actual TabSize and scrolled
+// along it when they are longer than the panel.
 using System.Collections.Generic;
 using android.content;
+using android.graphics.drawable;
 using android.view;
 using com.devexpress.navigation.common;
 using com.devexpress.navigation.tabs.models;
 
 namespace com.devexpress.navigation.tabs.views {
-	public class TabItemView : ViewGroup {
+	// hears its model: each change of what the header shows or of its size lays the header panel out again
+	public class TabItemView : ViewGroup, HeaderItemModel.OnHeaderChangeListener {
 		public const float TEXT_WIDTH_PER_CHAR = 0.6f, ICON_SIZE = 24, ITEM_PADDING = 12;
 		public readonly HeaderItemModel model;
 
@@ -16,7 +19,22 @@ namespace com.devexpress.navigation.tabs.views {
 			this.model = model;
 			if (model.getView () is View v)
 				addView (v);
+			model.addListener (this);
 		}
+
+		public void onTextChanged (java.lang.CharSequence? oldValue, java.lang.CharSequence? newValue) => requestLayout ();
+		public void onIconChanged (Drawable? oldValue, Drawable? newValue) => requestLayout ();
+		public void onViewChanged (View? oldValue, View? newValue)
+		{
+			removeAllViews ();
+			if (newValue != null)
+				addView (newValue);
+			requestLayout ();
+		}
+		public void onHeaderWidthOnHorizontalPanelChanged (java.lang.Object sender, TabSize oldValue, TabSize newValue) => requestLayout ();
+		public void onHeaderHeightOnVerticalPanelChanged (java.lang.Object sender, TabSize oldValue, TabSize newValue) => requestLayout ();
+		public void onHeaderIconPositionChanged (Position oldValue, Position newValue) => requestLayout ();
+		public void onHeaderVisibleElementsChanged (HeaderElements oldValue, HeaderElements newValue) => requestLayout ();
 
 		// the content's own size in dp: a custom view's, or its text (by font size) and icon
 		public float contentSize (bool horizontal)
@@ -58,6 +76,8 @@ namespace com.devexpress.navigation {
 		public Position position = Position.Top;
 		public float indent, spacing;
 		public int contentAlignment;   // 0: start, 1: center, 2: end
+		public int scrollAlignment;    // where the selected header stands once scrolled into view, in the same codes
+		public int scrollOffset, contentLength;   // how far the headers are scrolled, and the length they take with the padding, in pixels
 		public Padding padding = new Padding ();
 
 		public TabsView (Context? context) : base (context) { }
@@ -99,13 +119,24 @@ namespace com.devexpress.navigation {
 			float total = 0;
 			foreach (var s in sizes) total += s;
 			float pos = (h ? padding.getLeft () : padding.getTop ()) + indent + (contentAlignment == 0 ? 0 : System.Math.Max (0, length - total) / (contentAlignment == 1 ? 2 : 1));
-			float c0 = h ? padding.getTop () : padding.getLeft (), c1 = (h ? (b - t) / d - padding.getBottom () : (r - l) / d - padding.getRight ());
+			float c0 = h ? padding.getTop () : padding.getLeft (), c1 = (h ? (b - t) / d - padding.getBottom () : (r - l) / d - padding.getRight ()), end = pos;
 			for (int i = 0; i < items.Count; i++) {
-				int a = java.lang.Math.round (pos * d), e = java.lang.Math.round ((pos + sizes [i]) * d);
+				end = pos + sizes [i];
+				int a = java.lang.Math.round (pos * d) - scrollOffset, e = java.lang.Math.round (end * d) - scrollOffset;
 				if (h) items [i].layout (a, (int) (c0 * d), e, (int) (c1 * d));
 				else items [i].layout ((int) (c0 * d), a, (int) (c1 * d), e);
-				pos += sizes [i] + spacing;
+				pos = end + spacing;
 			}
+			contentLength = java.lang.Math.round ((end + (h ? padding.getRight () : padding.getBottom ())) * d);
+		}
+
+		// the headers moved to stand scrolled by `offset` along the panel
+		public void scrollTo (int offset)
+		{
+			int d = scrollOffset - offset, dx = isHorizontal () ? d : 0, dy = d - dx;
+			scrollOffset = offset;
+			foreach (var i in items ())
+				i.layout (i.getLeft () + dx, i.getTop () + dy, i.getRight () + dx, i.getBottom () + dy);
 		}
 	}
 }
