@@ -18,7 +18,7 @@ namespace com.devexpress.navigation.navigationdrawer.transitionstrategy {
 		readonly java.lang.Object sizeCalculator;
 		readonly java.util.ArrayList listeners;
 		java.lang.Object? sidePanelController, parentContentController;
-		int viewPortWidth = -1, viewPortHeight = -1, sidePanelSize = -1;
+		int viewPortWidth = -1, viewPortHeight = -1, sidePanelMeasured = -1;
 		bool open;
 		DrawerState state;
 
@@ -48,15 +48,17 @@ namespace com.devexpress.navigation.navigationdrawer.transitionstrategy {
 			createController (sidePanel, sidePanelWidth, sidePanelWidth, viewPort);
 		protected abstract BaseTransitionController createParentContentRect (Rect viewPort, int sidePanelWidth);
 
-		// the controllers anew whenever the drawer view's size or the side panel's, which comes from the size calculator, has changed
+		// the controllers anew whenever the drawer view's size or the side panel's measured size has changed; the side panel's
+		// size comes from the size calculator
 		java.lang.Object controller (bool panel)
 		{
 			int w = drawerView.getWidth (), h = drawerView.getHeight ();
 			bool horizontal = isHorizontal ();
-			int size = Vm.Call<int> (sizeCalculator, "calculateSize", "(II)I", horizontal ? sidePanel.getMeasuredWidth () : sidePanel.getMeasuredHeight (), horizontal ? w : h);
-			if (sidePanelController == null || w != viewPortWidth || h != viewPortHeight || size != sidePanelSize) {
-				viewPortWidth = w; viewPortHeight = h; sidePanelSize = size;
+			int measured = horizontal ? sidePanel.getMeasuredWidth () : sidePanel.getMeasuredHeight ();
+			if (sidePanelController == null || w != viewPortWidth || h != viewPortHeight || measured != sidePanelMeasured) {
+				viewPortWidth = w; viewPortHeight = h; sidePanelMeasured = measured;
 				var viewPort = new Rect (0, 0, w, h);
+				int size = Vm.Call<int> (sizeCalculator, "calculateSize", "(II)I", measured, horizontal ? w : h);
 				sidePanelController = Vm.Call<java.lang.Object> (this, "createSidePanelRect", CONTROLLER_SIG, viewPort, size);
 				parentContentController = Vm.Call<java.lang.Object> (this, "createParentContentRect", CONTROLLER_SIG, viewPort, size);
 			}
