@@ -123,6 +123,9 @@ public class TabControlTests
 		tabs.Appearance.IndicatorPropertyChanged += (s, e) => raised++;
 		tabs.Appearance.HeaderIndicatorColor = unchecked ((int) 0xffff0000);
 		Assert.Equal (1, raised);
+		var items = new HeaderSingleItemAppearance ();
+		tabs.Appearance.HeaderItemAppearance = items;
+		Assert.Same (items, tabs.SelectedItem.HeaderItemAppearance.CommonAppearance);
 	}
 
 	[Fact]

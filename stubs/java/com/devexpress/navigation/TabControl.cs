@@ -287,7 +287,13 @@ namespace com.devexpress.navigation {
 			public void onPanelIndentPropertyChanged () => c.requestLayout ();
 			public void onPanelSpacingPropertyChanged () => c.requestLayout ();
 			public void onPanelPaddingPropertyChanged () => c.requestLayout ();
-			public void onItemStylePropertyChanged (StyleProperty property) => c.requestLayout ();
+			// the appearance may hold a new item appearance: each header's own one takes the rest from it
+			public void onItemStylePropertyChanged (StyleProperty property)
+			{
+				foreach (var m in c.models)
+					m.changeTabControlAppearance (c.appearance);
+				c.requestLayout ();
+			}
 			public void onItemSelectedPropertyChanged (SelectedStyleProperty property) => c.requestLayout ();
 			public void onItemSpacingPropertyChanged () => c.requestLayout ();
 			public void onItemPaddingPropertyChanged () => c.requestLayout ();
