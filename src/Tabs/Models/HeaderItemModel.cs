@@ -802,7 +802,7 @@ namespace DevExpress.Android.Navigation.Tabs.Models {
 				var p0 = Java.Lang.Object.GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
 				var p1 = Java.Lang.Object.GetObject<TabSize> (native_p1, JniHandleOwnership.DoNotTransfer);
 				var p2 = Java.Lang.Object.GetObject<TabSize> (native_p2, JniHandleOwnership.DoNotTransfer);
-				((TabItemSettings.IOnSettingsChangeListener) __this).OnHeaderHeightOnVerticalPanelChanged (p0, p1, p2);
+				__this.OnHeaderHeightOnVerticalPanelChanged (p0, p1, p2);
 			}
 
 			public unsafe void OnHeaderHeightOnVerticalPanelChanged (Java.Lang.Object p0, TabSize p1, TabSize p2) {
@@ -825,7 +825,7 @@ namespace DevExpress.Android.Navigation.Tabs.Models {
 				var __this = Java.Lang.Object.GetObject<HeaderItemModel.IOnHeaderChangeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				var p0 = Java.Lang.Object.GetObject<DevExpress.Android.Navigation.Common.Position> (native_p0, JniHandleOwnership.DoNotTransfer);
 				var p1 = Java.Lang.Object.GetObject<DevExpress.Android.Navigation.Common.Position> (native_p1, JniHandleOwnership.DoNotTransfer);
-				((TabItemSettings.IOnSettingsChangeListener) __this).OnHeaderIconPositionChanged (p0, p1);
+				__this.OnHeaderIconPositionChanged (p0, p1);
 			}
 
 			public unsafe void OnHeaderIconPositionChanged (DevExpress.Android.Navigation.Common.Position p0, DevExpress.Android.Navigation.Common.Position p1) {
@@ -847,7 +847,7 @@ namespace DevExpress.Android.Navigation.Tabs.Models {
 				var __this = Java.Lang.Object.GetObject<HeaderItemModel.IOnHeaderChangeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				var p0 = Java.Lang.Object.GetObject<DevExpress.Android.Navigation.Common.HeaderElements> (native_p0, JniHandleOwnership.DoNotTransfer);
 				var p1 = Java.Lang.Object.GetObject<DevExpress.Android.Navigation.Common.HeaderElements> (native_p1, JniHandleOwnership.DoNotTransfer);
-				((TabItemSettings.IOnSettingsChangeListener) __this).OnHeaderVisibleElementsChanged (p0, p1);
+				__this.OnHeaderVisibleElementsChanged (p0, p1);
 			}
 
 			public unsafe void OnHeaderVisibleElementsChanged (DevExpress.Android.Navigation.Common.HeaderElements p0, DevExpress.Android.Navigation.Common.HeaderElements p1) {
@@ -870,7 +870,7 @@ namespace DevExpress.Android.Navigation.Tabs.Models {
 				var p0 = Java.Lang.Object.GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
 				var p1 = Java.Lang.Object.GetObject<TabSize> (native_p1, JniHandleOwnership.DoNotTransfer);
 				var p2 = Java.Lang.Object.GetObject<TabSize> (native_p2, JniHandleOwnership.DoNotTransfer);
-				((TabItemSettings.IOnSettingsChangeListener) __this).OnHeaderWidthOnHorizontalPanelChanged (p0, p1, p2);
+				__this.OnHeaderWidthOnHorizontalPanelChanged (p0, p1, p2);
 			}
 
 			public unsafe void OnHeaderWidthOnHorizontalPanelChanged (Java.Lang.Object p0, TabSize p1, TabSize p2) {
