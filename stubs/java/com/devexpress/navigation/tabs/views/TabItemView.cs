@@ -119,12 +119,12 @@ namespace com.devexpress.navigation {
 			float total = 0;
 			foreach (var s in sizes) total += s;
 			float pos = (h ? padding.getLeft () : padding.getTop ()) + indent + (contentAlignment == 0 ? 0 : System.Math.Max (0, length - total) / (contentAlignment == 1 ? 2 : 1));
-			float c0 = h ? padding.getTop () : padding.getLeft (), c1 = (h ? (b - t) / d - padding.getBottom () : (r - l) / d - padding.getRight ()), end = pos;
+			float crossStart = h ? padding.getTop () : padding.getLeft (), crossEnd = (h ? (b - t) / d - padding.getBottom () : (r - l) / d - padding.getRight ()), end = pos;
 			for (int i = 0; i < items.Count; i++) {
 				end = pos + sizes [i];
-				int a = java.lang.Math.round (pos * d) - scrollOffset, e = java.lang.Math.round (end * d) - scrollOffset;
-				if (h) items [i].layout (a, (int) (c0 * d), e, (int) (c1 * d));
-				else items [i].layout ((int) (c0 * d), a, (int) (c1 * d), e);
+				int from = java.lang.Math.round (pos * d) - scrollOffset, to = java.lang.Math.round (end * d) - scrollOffset;
+				if (h) items [i].layout (from, (int) (crossStart * d), to, (int) (crossEnd * d));
+				else items [i].layout ((int) (crossStart * d), from, (int) (crossEnd * d), to);
 				pos = end + spacing;
 			}
 			contentLength = java.lang.Math.round ((end + (h ? padding.getRight () : padding.getBottom ())) * d);

@@ -50,9 +50,9 @@ namespace com.devexpress.navigation.tabs.utils.calculators {
 		int length (List<TabItemView> items, bool h)
 		{
 			if (position < 0 || position >= items.Count) return 0;
-			int a = length (items [position], h);
-			int b = position + 1 < items.Count ? length (items [position + 1], h) : a;
-			return a + java.lang.Math.round ((b - a) * positionOffset);
+			int current = length (items [position], h);
+			int next = position + 1 < items.Count ? length (items [position + 1], h) : current;
+			return current + java.lang.Math.round ((next - current) * positionOffset);
 		}
 	}
 }
